@@ -1,0 +1,699 @@
+using Telvazo.Adk.Main;
+using Telvazo.Adk.Spi;
+using Telvazo.Adk.Api;
+using Telvazo.Adk.Util;
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Collections.Generic;
+using System.Threading;
+using System.Resources;
+using System.IO;
+
+namespace Telvazo.Adk.Forms
+{
+    public partial class AnyModForm : System.Windows.Forms.Form
+    {
+        private class StatBuf
+        {
+            public CommonApi.AdpStat adpStat = new CommonApi.AdpStat();
+            public BsmApi.BsmStat bsmStat = new BsmApi.BsmStat();
+            public RmApi.RmStat rmStat = new RmApi.RmStat();
+        }
+
+        protected enum STATE
+        {
+            SLEEP,
+            IDLE,
+            BER_TX,
+            BER_RX,
+            UNKNOWN,
+            STATUS_DISABLED
+        }
+
+        private void initAnyAdp()
+        {
+            string msgs = "";
+
+            DialogResult result1 = MessageBox.Show("There is currently no ADP board connection. If you wish to continue anyway, please ensure the desired ADP board is the only ADP board connected to the computer, then click OK. This will then connect to that ADP board and get its VSUP1/VSUP2 values, which you can adjust afterwards as desired. Please proceed with caution, because if you change VSUP1/VSUP2 on the wrong ADP board, it could damage something!",
+                                        "Proceed with Caution!", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+            if (result1 == DialogResult.Cancel) return;
+
+            if (adkMod.initAdp(true, ref msgs) < 0)
+            {
+                Util.Util.errorDisplay(ref txtSysMsgs, msgs);
+                return;
+            }
+
+            udSetVsup1.Value = (decimal)adkMod.CfgVsup1Mv / 1000;
+            udSetVsup2.Value = (decimal)adkMod.CfgVsup2Mv / 1000;
+            forceStat = true;
+        }
+
+        private void btnTxrxCmdPulse_Click(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (isRemoteForm) { adkForm.rmMod.setTxRx(-1, (uint)udSpiDataIn.Value, ref msgs); }
+            else { adkForm.bsmMod.setTxRx(-1, (uint)udSpiDataIn.Value, ref msgs); }
+        }
+
+        private void radTxrxCmdHi_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (isRemoteForm)
+            {
+                if (radTxrxCmdHi.Checked) { adkForm.rmMod.setTxRx(1, (uint)udSpiDataIn.Value, ref msgs); }
+                else { adkForm.rmMod.setTxRx(0, (uint)udSpiDataIn.Value, ref msgs); }
+            }
+            else
+            {
+                if (radTxrxCmdHi.Checked) { adkForm.bsmMod.setTxRx(1, (uint)udSpiDataIn.Value, ref msgs); }
+                else { adkForm.bsmMod.setTxRx(0, (uint)udSpiDataIn.Value, ref msgs); }
+            }
+        }
+
+        private void chbManDcRestore_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (chbManDcRestore.Checked) { adkMod.writeReg(0x1d, 0x80, false, ref msgs); }
+            else { adkMod.writeReg(0x1d, 0x00, false, ref msgs); }
+        }
+
+        private void udManDcRestore_ValueChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            if (udManDcRestore.Value > 255) udManDcRestore.Value = 255;
+            else if (udManDcRestore.Value < 0) udManDcRestore.Value = 0;
+
+            surfRegisters[0x16] = (byte)udManDcRestore.Value;
+        }
+
+        private void btnManDcRestoreRd_Click(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+
+            surfRegisters[0x16] = (byte)adkMod.readReg(0x16, false, ref msgs);
+            udManDcRestore.Value = (decimal)surfRegisters[0x16];
+        }
+
+        private void btnManDcRestoreWr_Click(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            adkMod.writeReg(0x16, surfRegisters[0x16], false, ref msgs);
+        }
+
+        private void btnFactBerStart_Click(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (btnFactBerStart.Text == "Start")
+            {
+                btnFactBerStart.Text = "Stop";
+                btnFactBerStart.BackColor = Color.LimeGreen;
+
+                adkMod.writeReg(0x4b, 0x6a, false, ref msgs);
+                adkMod.writeReg(0x4c, 0xe3, false, ref msgs);
+                adkMod.writeReg(0x4d, 0x48, false, ref msgs);
+                adkMod.writeReg(0x4e, 0xc5, false, ref msgs);
+                adkMod.writeReg(0x4f, 0xe6, false, ref msgs);
+                adkMod.writeReg(0x5e, 0x13, false, ref msgs);
+                adkMod.writeReg(0x08, 0x01, false, ref msgs);
+                adkMod.writeReg(0x09, 0x63, false, ref msgs);
+            }
+            else
+            {
+                btnFactBerStart.Text = "Start";
+                btnFactBerStart.BackColor = Color.Transparent;
+
+                adkMod.writeReg(0x4b, 0x9a, false, ref msgs);
+                adkMod.writeReg(0x4c, 0x29, false, ref msgs);
+                adkMod.writeReg(0x4d, 0x8f, false, ref msgs);
+                adkMod.writeReg(0x4e, 0x4d, false, ref msgs);
+                adkMod.writeReg(0x4f, 0xb1, false, ref msgs);
+                adkMod.writeReg(0x5e, 0x00, false, ref msgs);
+                adkMod.writeReg(0x09, 0x00, false, ref msgs);
+                adkMod.writeReg(0x08, 0x00, false, ref msgs);
+            }
+        }
+
+        private void btnFindRssiThresh_Click(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            int rssiThresh = 0;
+            int tempFut2 = 0;
+
+            adkMod.writeReg(0x0b, 0x06, false, ref msgs);
+            adkMod.writeReg(0x61, 0x03, false, ref msgs);
+            adkMod.writeReg(0x08, 0x80, false, ref msgs);
+            adkMod.writeReg(0x2c, 0x42, false, ref msgs);
+            Thread.Sleep(2);
+            tempFut2 = adkMod.readReg(0x38, false, ref msgs);
+            rssiThresh = tempFut2 + 1;
+            adkMod.writeReg(0x34, (uint)rssiThresh, false, ref msgs);
+            udAgcThreshRssi.Value = (decimal)rssiThresh;
+            adkMod.writeReg(0x0b, 0x00, false, ref msgs);
+            adkMod.writeReg(0x61, 0x07, false, ref msgs);
+            adkMod.writeReg(0x08, 0x00, false, ref msgs);
+        }
+
+        private void btnTxPacket_Click(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            adkMod.writeReg(0x08, 0x00, false, ref msgs);
+            adkMod.writeReg(0x0a, 0x41, false, ref msgs);
+            adkMod.writeReg(0x48, 0x00, false, ref msgs);
+            adkMod.writeReg(0x47, 0xff, false, ref msgs);
+            adkMod.writeReg(0x09, 0x65, false, ref msgs);
+            Thread.Sleep(BKGND_TASK_INTERVAL);
+            if (isRemoteForm) { adkForm.rmMod.setTxRx(-1, 0xaa, ref msgs); }
+            else { adkForm.bsmMod.setTxRx(-1, 0xaa, ref msgs); }
+        }
+
+        private void btnRxAgc3_Click(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            adkMod.writeReg(0x08, 0x03, false, ref msgs);
+            adkMod.writeReg(0x0a, 0x42, false, ref msgs);
+            adkMod.writeReg(0x4a, 0x00, false, ref msgs);
+            adkMod.writeReg(0x49, 0xff, false, ref msgs);
+            adkMod.writeReg(0x09, 0x63, false, ref msgs);
+        }
+
+        private void btnDisableTx_Click(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            adkMod.writeReg(0x08, 0x00, false, ref msgs);
+            adkMod.writeReg(0x09, 0x00, false, ref msgs);
+        }
+
+        private void btnRssiTest_Click(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+
+            uint noiseRssiMax = 0;
+            uint noiseRssiMin = 31;
+            uint noiseRssiRng = 0;
+            uint noiseRssiTtl = 0;
+            uint noiseRssiAve = 0;
+            uint noiseRssiSpls = 0;
+
+            uint signalRssiMax = 0;
+            uint signalRssiMin = 31;
+            uint signalRssiRng = 0;
+            uint signalRssiTtl = 0;
+            uint signalRssiAve = 0;
+            uint signalRssiSpls = 0;
+
+            //configure BSM for packet RX
+            adkMod.writeReg(0x08, 0x03, false, ref msgs);
+            adkMod.writeReg(0x0a, 0x42, false, ref msgs);
+            adkMod.writeReg(0x4a, 0x00, false, ref msgs);
+            adkMod.writeReg(0x49, 0xff, false, ref msgs);
+            adkMod.writeReg(0x09, 0x63, false, ref msgs);
+
+            sw = new StreamWriter("RssiTestResults.txt");
+
+            for (uint i = 0; i < 150; i++)
+            {
+                rssiResults[i] = (byte)adkMod.readReg(0x37, false, ref msgs);
+  
+                txtRssiResults.AppendText(rssiResults[i].ToString() + " ");
+                sw.WriteLine(rssiResults[i].ToString());
+
+                if (i < 50)
+                {
+                    noiseRssiTtl = noiseRssiTtl + rssiResults[i];
+                    noiseRssiSpls++;
+                    if (rssiResults[i] > noiseRssiMax)
+                        noiseRssiMax = rssiResults[i];
+                    if (rssiResults[i] < noiseRssiMin)
+                        noiseRssiMin = rssiResults[i];
+                }
+                else if(i == 50)
+                {
+                    MessageBox.Show("Inject -70dBm signal into receiver");
+                    noiseRssiTtl = noiseRssiTtl + rssiResults[i];
+                    noiseRssiSpls++;
+                    if (rssiResults[i] > noiseRssiMax)
+                        noiseRssiMax = rssiResults[i];
+                    if (rssiResults[i] < noiseRssiMin)
+                        noiseRssiMin = rssiResults[i];
+                }
+                else if (i > 50 && i < 100)
+                {
+                    signalRssiTtl = signalRssiTtl + rssiResults[i];
+                    signalRssiSpls++;
+                    if (rssiResults[i] > signalRssiMax)
+                        signalRssiMax = rssiResults[i];
+                    if (rssiResults[i] < signalRssiMin)
+                        signalRssiMin = rssiResults[i];
+                }
+                else if (i == 100)
+                {
+                    MessageBox.Show("Turn RF signal to receiver");
+                    signalRssiTtl = signalRssiTtl + rssiResults[i];
+                    signalRssiSpls++;
+                    if (rssiResults[i] > signalRssiMax)
+                        signalRssiMax = rssiResults[i];
+                    if (rssiResults[i] < signalRssiMin)
+                        signalRssiMin = rssiResults[i];
+                }
+                else
+                {
+                    noiseRssiTtl = noiseRssiTtl + rssiResults[i];
+                    noiseRssiSpls++;
+                    if (rssiResults[i] > noiseRssiMax)
+                        noiseRssiMax = rssiResults[i];
+                    if (rssiResults[i] < noiseRssiMin)
+                        noiseRssiMin = rssiResults[i];
+                }
+
+                Thread.Sleep(250);
+            }
+
+            noiseRssiRng = noiseRssiMax - noiseRssiMin;
+            noiseRssiAve = noiseRssiTtl / 100;
+            signalRssiRng = signalRssiMax - signalRssiMin;
+            signalRssiAve = signalRssiTtl / 50;
+
+            txtRssiResults.AppendText(Environment.NewLine + "Noise Max = " + noiseRssiMax.ToString());
+            txtRssiResults.AppendText(Environment.NewLine + "Noise Min = " + noiseRssiMin.ToString());
+            txtRssiResults.AppendText(Environment.NewLine + "Noise Range = " + noiseRssiRng.ToString());
+            txtRssiResults.AppendText(Environment.NewLine + "Noise Average = " + noiseRssiAve.ToString());
+            txtRssiResults.AppendText(Environment.NewLine + "Signal Max = " + signalRssiMax.ToString());
+            txtRssiResults.AppendText(Environment.NewLine + "Signal Min = " + signalRssiMin.ToString());
+            txtRssiResults.AppendText(Environment.NewLine + "Signal Range = " + signalRssiRng.ToString());
+            txtRssiResults.AppendText(Environment.NewLine + "Signal Average = " + signalRssiAve.ToString());
+
+            sw.WriteLine(noiseRssiMax.ToString());
+            sw.WriteLine(noiseRssiMin.ToString());
+            sw.WriteLine(noiseRssiRng.ToString());
+            sw.WriteLine(noiseRssiAve.ToString());
+            sw.WriteLine(signalRssiMax.ToString());
+            sw.WriteLine(signalRssiMin.ToString());
+            sw.WriteLine(signalRssiRng.ToString());
+            sw.WriteLine(signalRssiAve.ToString());
+
+            sw.Close();
+
+            adkMod.writeReg(0x08, 0x00, false, ref msgs);
+            adkMod.writeReg(0x0a, 0x40, false, ref msgs);
+            adkMod.writeReg(0x09, 0x00, false, ref msgs);
+        }
+
+        private void radBiDirMode_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (radBiDirMode.Checked)
+            {
+                byte headerByte = (byte)adkMod.readReg(0x09, false, ref msgs);
+                adkMod.writeReg(0x09, (uint)(headerByte | 0xe7), false, ref msgs);
+                adkMod.writeReg(0x08, 0x01, false, ref msgs);
+                chbMacMultiPktEn.Checked = true;
+                grpTxRxOptions.Enabled = false;
+            }
+        }
+
+        private void radTxMode_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (radTxMode.Checked)
+            {
+                byte headerByte = (byte)adkMod.readReg(0x09, false, ref msgs);
+                adkMod.writeReg(0x09, (uint)(headerByte | 0x25), false, ref msgs);
+                grpTxRxOptions.Enabled = false;
+            }
+        }
+
+        private void radRxMode_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (radRxMode.Checked)
+            {
+                byte headerByte = (byte)adkMod.readReg(0x09, false, ref msgs);
+                adkMod.writeReg(0x09, (uint)(headerByte | 0x23), false, ref msgs);
+                adkMod.writeReg(0x08, 0x01, false, ref msgs);
+                grpTxRxOptions.Enabled = false;
+            }
+        }
+
+        private void radNoMode_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (radNoMode.Checked)
+            {
+                byte headerByte = (byte)adkMod.readReg(0x09, false, ref msgs);
+                adkMod.writeReg(0x09, (uint)(headerByte & 0x50), false, ref msgs);
+                adkMod.writeReg(0x08, 0x00, false, ref msgs);
+                grpTxRxOptions.Enabled = true;
+            }
+        }
+
+        private void radPreamMode1_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+
+            if (radPreamMode1.Checked)
+            {
+                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0xbf);
+                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+            }
+            else
+            {
+                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x40);
+                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+            }
+        }
+
+        private void chbMacTxBitCntEn_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (chbMacTxBitCntEn.Checked)
+            {
+                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x01);
+                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+            }
+            else
+            {
+                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0xfe);
+                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+            }
+        }
+
+        private void chbMacRxBitCntEn_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (chbMacRxBitCntEn.Checked)
+            {
+                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x02);
+                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+            }
+            else
+            {
+                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0xfd);
+                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+            }
+        }
+
+        private void udMacRxRssiThresh_ValueChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            if (udMacRxRssiThresh.Value > 31) udMacRxRssiThresh.Value = 31;
+            else if (udMacRxRssiThresh.Value < 0) udMacRxRssiThresh.Value = 0;
+
+            surfRegisters[0x34] = (byte)udMacRxRssiThresh.Value;
+        }
+
+        private void btnMacRxRssiThreshRd_Click(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+
+            surfRegisters[0x34] = (byte)adkMod.readReg(0x34, false, ref msgs);
+            udMacRxRssiThresh.Value = (decimal)surfRegisters[0x34];
+        }
+
+        private void btnMacRxRssiThreshWr_Click(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            adkMod.writeReg(0x34, surfRegisters[0x34], false, ref msgs);
+        }
+
+        private void chbMacTxFirst_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (chbMacTxFirst.Checked)
+            {
+                byte headerByte = (byte)(adkMod.readReg(0x09, false, ref msgs) | 0x10);
+                adkMod.writeReg(0x09, headerByte, false, ref msgs);
+            }
+            else
+            {
+                byte headerByte = (byte)(adkMod.readReg(0x09, false, ref msgs) & 0xef);
+                adkMod.writeReg(0x09, headerByte, false, ref msgs);
+            }
+        }
+
+        private void chbMacWhiteEn_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (chbMacWhiteEn.Checked)
+            {
+                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x80);
+                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+            }
+            else
+            {
+                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0x7f);
+                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+            }
+        }
+
+        private void chbMacMultiPktEn_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (chbMacMultiPktEn.Checked)
+            {
+                byte headerByte = (byte)(adkMod.readReg(0x09, false, ref msgs) | 0x40);
+                adkMod.writeReg(0x09, headerByte, false, ref msgs);
+            }
+            else
+            {
+                byte headerByte = (byte)(adkMod.readReg(0x09, false, ref msgs) & 0xbf);
+                adkMod.writeReg(0x09, headerByte, false, ref msgs);
+            }
+        }
+
+        private void udMacPreamCnt_ValueChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (udMacPreamCnt.Value > 255) udMacPreamCnt.Value = 255;
+            else if (udMacPreamCnt.Value < 0) udMacPreamCnt.Value = 0;
+
+            adkMod.writeReg(0x51, (uint)udMacPreamCnt.Value, false, ref msgs);
+        }
+
+        private void radLowDataRate_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+
+            if(radLowDataRate.Checked)
+                adkMod.CfgLowDataRate = true;
+            else
+                adkMod.CfgLowDataRate = false;
+        }
+
+        private void radUsSawFilt_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (radUsSawFilt.Checked)
+            {
+                adkForm.bsmMod.setSawFilt(BsmApi.SM_SAW_FILT.SM_US_SAW_FILT, ref msgs);
+                return;
+            }
+        }
+
+        private void radEurSawFilt_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (radEurSawFilt.Checked)
+            {
+                adkForm.bsmMod.setSawFilt(BsmApi.SM_SAW_FILT.SM_EUR_SAW_FILT, ref msgs);
+                return;
+            }
+        }
+
+        private void radBypassSawFilt_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (radBypassSawFilt.Checked)
+            {
+                adkForm.bsmMod.setSawFilt(BsmApi.SM_SAW_FILT.SM_BYPASS_SAW_FILT, ref msgs);
+                return;
+            }
+        }
+
+        private void udMacRxBitCnt_ValueChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (udMacRxBitCnt.Value > 65535) udMacRxBitCnt.Value = 65535;
+            else if (udMacRxBitCnt.Value < 0) udMacRxBitCnt.Value = 0;
+
+            byte msbByte = (byte)(((int)udMacRxBitCnt.Value & 0xff00) / 0x100);
+            byte lsbByte = (byte)((int)udMacRxBitCnt.Value & 0x00ff);
+
+            adkMod.writeReg(0x4a, msbByte, false, ref msgs);
+            adkMod.writeReg(0x49, lsbByte, false, ref msgs);
+        }
+
+        private void udMacTxBitCnt_ValueChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (udMacTxBitCnt.Value > 65535) udMacTxBitCnt.Value = 65535;
+            else if (udMacTxBitCnt.Value < 0) udMacTxBitCnt.Value = 0;
+
+            byte msbByte = (byte)(((int)udMacTxBitCnt.Value & 0xff00) / 0x100);
+            byte lsbByte = (byte)((int)udMacTxBitCnt.Value & 0x00ff);
+
+            adkMod.writeReg(0x48, msbByte, false, ref msgs);
+            adkMod.writeReg(0x47, lsbByte, false, ref msgs);
+        }
+        
+        private void trbMacLnaGain_Scroll(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+
+            switch (trbMacLnaGain.Value)
+            {
+                case 0:
+                    txtMacLnaGain.Text = "b'0000";
+                    adkMod.writeReg(0x2f, 0x00, false, ref msgs);
+                    break;
+                case 1:
+                    txtMacLnaGain.Text = "b'0001";
+                    adkMod.writeReg(0x2f, 0x01, false, ref msgs);
+                    break;
+                case 2:
+                    txtMacLnaGain.Text = "b'0011";
+                    adkMod.writeReg(0x2f, 0x03, false, ref msgs);
+                    break;
+                case 3:
+                    txtMacLnaGain.Text = "b'0111";
+                    adkMod.writeReg(0x2f, 0x07, false, ref msgs);
+                    break;
+                case 4:
+                    txtMacLnaGain.Text = "b'1111";
+                    adkMod.writeReg(0x2f, 0x0f, false, ref msgs);
+                    break;
+                default:
+                    txtMacLnaGain.Text = "b'0111";
+                    adkMod.writeReg(0x2f, 0x07, false, ref msgs);
+                    break;
+            }
+        }
+        
+        private void udMacPaPwr_ValueChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (udMacPaPwr.Value > 63) udMacPaPwr.Value = 63;
+            else if (udMacPaPwr.Value < 0) udMacPaPwr.Value = 0;
+
+            adkMod.writeReg(0x14, (uint)(macDacScaleDown + udMacPaPwr.Value), false, ref msgs); 
+        }
+
+        private void chbMacDacScaleDwn_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+
+            if (chbMacDacScaleDwn.Checked)
+                macDacScaleDown = 0x40;
+            else
+                macDacScaleDown = 0x00;
+
+            adkMod.writeReg(0x14, (uint)(macDacScaleDown + udMacPaPwr.Value), false, ref msgs); 
+        }
+
+        private void radRxRssiMode_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            string msgs = "";
+            if (radRxRssiMode.Checked)
+            {
+                CommonApi.SM_RSSI results;
+                if (adkMod.rssi(out results, adkMod.CfgChan, ref msgs) < 0)
+                {
+                    Util.Util.errorDisplay(ref txtSysMsgs, "Failed to get RSSI results: " + msgs);
+                }
+                adkMod.writeReg(0x34, (uint)results.ave + 4, false, ref msgs);
+                udMacRxRssiThresh.Value = (decimal)(results.ave + 4);
+
+                int headerByte = adkMod.readReg(0x80, false, ref msgs);
+                adkMod.writeReg(0x80, (uint)(headerByte & ~0x20), false, ref msgs);
+            }
+            else
+            {
+                adkMod.writeReg(0x34, 0, false, ref msgs);
+
+                int headerByte = adkMod.readReg(0x80, false, ref msgs);
+                adkMod.writeReg(0x80, (uint)(headerByte | 0x20), false, ref msgs);
+            }
+        }
+
+        private void radRxPreamDet_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            if (radRxPreamDet.Checked)
+            {
+                btnMacRxRssiThreshWr.Enabled = false;
+                btnMacRxRssiThreshRd.Enabled = false;
+                udMacRxRssiThresh.Enabled = false;
+                btnSetRssiThresh.Enabled = false;
+                lblMacRssiThresh.Enabled = false;
+            }
+            else
+            {
+                btnMacRxRssiThreshWr.Enabled = true;
+                btnMacRxRssiThreshRd.Enabled = true;
+                udMacRxRssiThresh.Enabled = true;
+                btnSetRssiThresh.Enabled = true;
+                lblMacRssiThresh.Enabled = true;
+            }
+        }
+
+        // THESE FUNCTIONS ARE NOT USED WITHIN ADK!!!! ONLY FOR SELECTED TEST PERSONNEL!!!!
+        private void label10_DoubleClick(object sender, System.EventArgs e)
+        {
+            if (!initialized) return;
+            if(unsupportedVisible)  hideUnsupported();
+            else                    showUnsupported();
+        }
+
+        private void showUnsupported()
+        {
+            tabBSM.TabPages.Add(tabMainRegs);
+            tabBSM.TabPages.Add(tabAdcAgc);
+            tabBSM.TabPages.Add(tabInterrupts);
+            tabBSM.TabPages.Add(tabFactoryUse);
+            unsupportedVisible = true;
+        }
+
+        private void hideUnsupported()
+        {
+            tabBSM.TabPages.Remove(tabMainRegs);
+            tabBSM.TabPages.Remove(tabAdcAgc);
+            tabBSM.TabPages.Remove(tabInterrupts);
+            tabBSM.TabPages.Remove(tabFactoryUse);
+            unsupportedVisible = false;
+        }
+    }
+}
