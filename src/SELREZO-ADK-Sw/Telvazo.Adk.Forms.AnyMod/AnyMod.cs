@@ -1,5 +1,4 @@
 using Telvazo.Adk.Main;
-using Telvazo.Adk.Spi;
 using Telvazo.Adk.Api;
 using Telvazo.Adk.Util;
 using System;

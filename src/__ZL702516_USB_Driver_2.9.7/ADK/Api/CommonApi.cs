@@ -99,6 +99,73 @@ namespace Telvazo.Adk.Api
             public ushort vsup2Mv;
         };
 
+        // Surface mezzanine (SM) operations
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        protected static extern void SmInitSpecs(out SM_SPECS smSpecs, int specsSize);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern void* SmOpen(ref SM_SPECS specs, int specsSize, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmClose(void* smId, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmGetMezzVer(void* smId,
+            SByte[] ver, int size, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmGetStat(void* smId,
+            out SM_STAT smStat, int ssSize, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmGetLinkStat(void* smId,
+            out SM_LINK_STAT linkStat, int lsSize, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmGetConfig(void* smId,
+            out SM_SURF_CONFIG surfConfig, int scSize, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmSetConfig(void* smId,
+            ref SM_SURF_CONFIG surfConfig, int scSize, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmReadReg(void* smId, uint register,
+            [MarshalAs(UnmanagedType.I1)] bool remote, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmWriteReg(void* smId, uint register, uint regVal,
+            [MarshalAs(UnmanagedType.I1)] bool remote, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmGetChanTable(void* smId,
+            out SM_CHAN_TABLE_BUF chanTableBuf, int ctSize, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmSetChanTable(void* smId,
+            ref SM_CHAN_TABLE_BUF chanTableBuf, int ctSize, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmStartBerTx(void* smId,
+            uint packCount, uint bitsPerPack, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmGetBerTxStat(void* smId,
+            out SM_BER_TX_STAT berTxStat, int btsSize, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmStartBerRx(void* smId,
+            uint bitsPerPack, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmGetBerRxStat(void* smId,
+            out SM_BER_RX_STAT berRxStat, int brsSize, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmRssi(void* smId, uint chan,
+            out SM_RSSI rssi, int rssiSize, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmSetTxRx(void* smId,
+            int txRx, uint txData, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmGetTxRx(void* smId,
+            out int txRx, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmAbortSurf(void* smId, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmCalibrate(void* smId,
+            SM_CALS cal, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmSetSawFilt(void* smId,
+            uint sawFilt, void* e);
+        [DllImport(C_API_DLL, CallingConvention = CallingConvention.Cdecl)]
+        unsafe protected static extern int SmGetSawFilt(void* smId,
+            out int sawFilt, void* e);
+
         #endregion
 
         [StructLayoutAttribute(LayoutKind.Sequential)]
@@ -500,6 +567,86 @@ namespace Telvazo.Adk.Api
         public abstract int abortSurf(ref string err);
 
         // mezzanine
+        protected unsafe void* smId = null;
+
+        protected unsafe int openMezz(ref string err)
+        {
+            SM_SPECS smSpecs;
+            SmInitSpecs(out smSpecs, sizeof(SM_SPECS));
+            smSpecs.localAdpId = adpId;
+            if ((smId = SmOpen(ref smSpecs, sizeof(SM_SPECS), eiId)) == null)
+            {
+                err = errReport("Failed SmOpen(): ", eiId);
+                return -1;
+            }
+
+            SByte[] buf = new SByte[125];
+            if (SmGetMezzVer(smId, buf, 120, eiId) < 0)
+            {
+                err = errReport("Failed SmGetMezzVer(): ", eiId);
+                return -1;
+            }
+            for (int i = 0; i < 125; i++)
+            {
+                if (buf[i] == 0) break;
+                mezzVer += (char)buf[i];
+            }
+
+            // Get mezzanine configuration before initialized is set, so nothing is written back.
+            SM_SURF_CONFIG surfConfig;
+            if (SmGetConfig(smId, out surfConfig, sizeof(SM_SURF_CONFIG), eiId) < 0)
+            {
+                err = errReport("Failed SmGetConfig(): ", eiId);
+                return -1;
+            }
+            CfgChan = surfConfig.chan;
+            CfgLowDataRate = (surfConfig.flags & SM_LOW_DATA_RATE) != 0;
+            return 0;
+        }
+
+        protected unsafe int closeMezz(ref string err)
+        {
+            int ret = 0;
+            if (smId != null)
+            {
+                if (SmClose(smId, eiId) < 0)
+                {
+                    err = errReport("Failed SmClose(): ", eiId);
+                    ret = -1;
+                }
+                smId = null;
+            }
+            mezzVer = "";
+            return ret;
+        }
+
+        protected unsafe int getMezzStat(SmStat smStat, bool force, ref string mezzErr, ref string err)
+        {
+            SM_STAT stat;
+
+            if (SmGetStat(smId, out stat, sizeof(SM_STAT), eiIdStat) < 0)
+            {
+                err = errReport("Failed SmGetStat(): ", eiIdStat);
+                return -1;
+            }
+
+            // Set according to error flag.
+            if ((stat.flags & SM_ERR_OCCURRED) != 0)
+                mezzErr = errReport("Error on mezzanine board: ", eiIdStat);
+            else
+                mezzErr = null;
+
+            smStat.surfState = (SURF_STATE)stat.surfState;
+            smStat.linkStatUpdated = force || (stat.flags & SM_LINK_STAT_CHANGED) != 0;
+            if (smStat.linkStatUpdated &&
+                SmGetLinkStat(smId, out smStat.linkStat, sizeof(SM_LINK_STAT), eiIdStat) < 0)
+            {
+                err = errReport("Failed SmGetLinkStat(): ", eiIdStat);
+                return -1;
+            }
+            return 0;
+        }
+
         public string getMezzVer()
         {
             return mezzVer;
