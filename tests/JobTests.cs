@@ -34,12 +34,6 @@ namespace ZL7025XAdk.Tests
             return (a[chan] * 17 + m[chan] * 16) * CHAN_WIDTH;
         }
 
-        static void Poll(AnyModForm f)
-        {
-            Get<System.Windows.Forms.Timer>(f, "tmrStatPoll").Interval = 20;
-            Pump(100);
-        }
-
         [Fact]
         public void Job01_StartOpensMainWindowWithModuleButtonsAndRates()
         {
@@ -111,8 +105,7 @@ namespace ZL7025XAdk.Tests
         public void Job05_LinkSetupReachesTheMezzanineConfigAndChannelTable()
         {
             AnyModForm f = s.OpenBase();
-            Get<TextBox>(f, "txtBaseFreq").Text = "915";
-            Get<Button>(f, "btnApplyBaseFreq").PerformClick();
+            ApplyBaseFreq(f, "915");
             Assert.Equal(915, ChanFreq(s.Adk.bsmMod, 0) / 1000000);
             Assert.Equal(ChanFreq(s.Adk.bsmMod, 0) + 7 * CHAN_WIDTH, ChanFreq(s.Adk.bsmMod, 7));
 
@@ -196,8 +189,7 @@ namespace ZL7025XAdk.Tests
             AnyModForm r = s.OpenRemote();
             foreach (AnyModForm f in new[] { b, r }) // both modules on one channel table
             {
-                Get<TextBox>(f, "txtBaseFreq").Text = "869";
-                Get<Button>(f, "btnApplyBaseFreq").PerformClick();
+                ApplyBaseFreq(f, "869");
                 Tab(f, "tabTest");
             }
             Get<TextBox>(b, "txtBerTotPkt").Text = "50";
@@ -224,11 +216,8 @@ namespace ZL7025XAdk.Tests
         {
             AnyModForm b = s.OpenBase();
             AnyModForm r = s.OpenRemote();
-            foreach (AnyModForm f in new[] { b, r }) // both modules on one channel table
-            {
-                Get<TextBox>(f, "txtBaseFreq").Text = "869";
-                Get<Button>(f, "btnApplyBaseFreq").PerformClick();
-            }
+            ApplyBaseFreq(b, "869"); // both modules on one channel table
+            ApplyBaseFreq(r, "869");
             Tab(r, "tabTest");
             Get<ComboBox>(r, "cmbTestTxCh").SelectedIndex = 6;
             Get<Button>(r, "btnTstTxEn").PerformClick(); // the remote transmits on channel 6
@@ -356,6 +345,39 @@ namespace ZL7025XAdk.Tests
             Assert.Equal(158, lines.Length);
             Assert.Contains("Noise Average = " + lines[153], Text(f, "txtRssiResults"));
             Assert.Equal(0, Reg(m, 9));
+        }
+
+        [Fact]
+        public void Job13_RegistersWindowListsReadsAndWritesRegisters()
+        {
+            AnyModForm f = s.OpenRemote();
+            SetReg(s.Adk.rmMod, 81, 0x2A);
+            Get<Button>(f, "btnStatRegs").PerformClick();
+            Pump(50);
+            RegistersForm regs = Application.OpenForms.OfType<RegistersForm>().Single();
+            Assert.Equal("ZL70251 Registers (REMOTE251)", regs.Text);
+            DataGridView grid = regs.Controls.OfType<DataGridView>().Single();
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Tag == 81);
+            Assert.Equal("0x2A", row.Cells[3].Value);
+            Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells[1].Value.ToString() == "MAC_CTL1");
+
+            grid.CurrentCell = row.Cells[3];
+            grid.BeginEdit(false);
+            grid.EditingControl.Text = "0x21";
+            grid.EndEdit();
+            Assert.Equal(0x21, Reg(s.Adk.rmMod, 81));
+            Assert.Equal("0x21", row.Cells[3].Value);
+
+            grid.CurrentCell = row.Cells[3];
+            grid.BeginEdit(false);
+            grid.EditingControl.Text = "zz";
+            grid.EndEdit();
+            Assert.Contains("Invalid value for register", Text(f, "txtSysMsgs"));
+            Assert.Equal(0x21, Reg(s.Adk.rmMod, 81));
+
+            regs.Close();
+            Get<Button>(f, "btnStatRegs").PerformClick();
+            Assert.Single(Application.OpenForms.OfType<RegistersForm>());
         }
 
         [Fact]

@@ -14,18 +14,6 @@ namespace ZL7025XAdk.Tests
 
         public void Dispose() { s.Dispose(); }
 
-        static void ApplyBaseFreq(AnyModForm f, string mhz)
-        {
-            Get<TextBox>(f, "txtBaseFreq").Text = mhz;
-            Get<Button>(f, "btnApplyBaseFreq").PerformClick();
-        }
-
-        static void Poll(AnyModForm f)
-        {
-            Get<Timer>(f, "tmrStatPoll").Interval = 20;
-            Pump(100);
-        }
-
         [Theory]
         [InlineData("780", true)]
         [InlineData("915", false)]

@@ -61,6 +61,19 @@ namespace ZL7025XAdk.Tests
             Pump(10);
         }
 
+        public static void ApplyBaseFreq(AnyModForm form, string mhz)
+        {
+            Get<TextBox>(form, "txtBaseFreq").Text = mhz;
+            Get<Button>(form, "btnApplyBaseFreq").PerformClick();
+        }
+
+        /// <summary>Lets the status poll timer tick a few times.</summary>
+        public static void Poll(AnyModForm form)
+        {
+            Get<System.Windows.Forms.Timer>(form, "tmrStatPoll").Interval = 20;
+            Pump(100);
+        }
+
         public static string Text(object owner, string name)
         {
             return Get<Control>(owner, name).Text;
