@@ -111,13 +111,13 @@ namespace ZL7025XAdk.Tests
 
             Get<ComboBox>(f, "cmbLinkChannel").SelectedIndex = 5;
             Get<RadioButton>(f, "radLowDataRate").Checked = true;
-            Get<RadioButton>(f, "radEurSawFilt").Checked = true;
+            Get<RadioButton>(f, "radUsSawFilt").Checked = true;
             f.Close();
             f = s.OpenBase(); // reads the configuration back from the mezzanine
             Poll(f);
             Assert.Equal(5, Get<ComboBox>(f, "cmbLinkChannel").SelectedIndex);
             Assert.True(Get<RadioButton>(f, "radLowDataRate").Checked);
-            Assert.True(Get<RadioButton>(f, "radEurSawFilt").Checked);
+            Assert.True(Get<RadioButton>(f, "radUsSawFilt").Checked);
             Assert.StartsWith("5 : " + Mhz(ChanFreq(s.Adk.bsmMod, 5)), Text(f, "txtStatChannel"));
 
             Get<TextBox>(f, "txtBaseFreq").Text = "970";
@@ -383,12 +383,18 @@ namespace ZL7025XAdk.Tests
         [Fact]
         public void Job14_StatusPollingFollowsTheRateAndStopsWhenUnchecked()
         {
-            AnyModForm f = s.OpenBase();
+            ComboBox statRate = Get<ComboBox>(s.Adk, "cmbStatPollRate");
+            ComboBox ccaRate = Get<ComboBox>(s.Adk, "cmbCcaPollRate");
+            statRate.SelectedIndex = 3;
+            ccaRate.SelectedIndex = 0;
+            AnyModForm f = s.OpenBase(); // gets the current rates when it opens
             var timer = Get<System.Windows.Forms.Timer>(f, "tmrStatPoll");
-            Get<ComboBox>(s.Adk, "cmbStatPollRate").SelectedIndex = 4;
+            Assert.Equal(200, timer.Interval);
+            Assert.Equal(20, Get<int>(f, "ccaIntervalCnt")); // 2 s in 100 ms background ticks
+            statRate.SelectedIndex = 4;
+            ccaRate.SelectedIndex = 3;
             Assert.Equal(100, timer.Interval);
-            Get<ComboBox>(s.Adk, "cmbStatPollRate").SelectedIndex = 0;
-            Assert.Equal(2000, timer.Interval);
+            Assert.Equal(2, Get<int>(f, "ccaIntervalCnt"));
             Poll(f);
             Get<CheckBox>(f, "chbStatPoll").Checked = false;
             Assert.Equal("****", Text(f, "txtStatVsup1"));
