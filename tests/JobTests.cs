@@ -120,9 +120,12 @@ namespace ZL7025XAdk.Tests
             Assert.True(Get<RadioButton>(f, "radUsSawFilt").Checked);
             Assert.StartsWith("5 : " + Mhz(ChanFreq(s.Adk.bsmMod, 5)), Text(f, "txtStatChannel"));
 
-            Get<TextBox>(f, "txtBaseFreq").Text = "970";
-            var boxes = AnswerMessageBoxes(() => Get<Button>(f, "btnApplyBaseFreq").PerformClick());
-            Assert.Equal(new[] { "Frequency out of range, must be between 779 and 965 MHz." }, boxes);
+            foreach (string mhz in new[] { "970", "" }) // an emptied field becomes 0
+            {
+                Get<TextBox>(f, "txtBaseFreq").Text = mhz;
+                var boxes = AnswerMessageBoxes(() => Get<Button>(f, "btnApplyBaseFreq").PerformClick());
+                Assert.Equal(new[] { "Frequency out of range, must be between 779 and 965 MHz." }, boxes);
+            }
             Assert.Equal(915, ChanFreq(s.Adk.bsmMod, 0) / 1000000);
             Get<RadioButton>(f, "radHighDataRate").Checked = true;
             Get<ComboBox>(f, "cmbLinkChannel").SelectedIndex = 0;
@@ -149,6 +152,11 @@ namespace ZL7025XAdk.Tests
             Assert.Equal(0x40, Reg(m, 9));
             Get<CheckBox>(f, "chbMacTxFirst").Checked = true;
             Assert.Equal(0x50, Reg(m, 9));
+            Get<RadioButton>(f, "radTxMode").Checked = true;
+            Get<RadioButton>(f, "radRxMode").Checked = true; // TX -> RX directly
+            Assert.Equal(0x50 | 0x23, Reg(m, 9));
+            Raise(Get<TabPage>(f, "tabLnkSetup"), "OnEnter");
+            Assert.True(Get<RadioButton>(f, "radRxMode").Checked);
             Get<CheckBox>(f, "chbMacWhiteEn").Checked = false;
             Assert.Equal(0x01, Reg(m, 10));
             TrackBar lna = Get<TrackBar>(f, "trbMacLnaGain");
@@ -158,6 +166,13 @@ namespace ZL7025XAdk.Tests
             Get<CheckBox>(f, "chbMacDacScaleDwn").Checked = true;
             Get<NumericUpDown>(f, "udMacPaPwr").Value = 12;
             Assert.Equal(0x40 + 12, Reg(m, 20));
+            Get<NumericUpDown>(f, "udMacRxRssiThresh").Value = 20;
+            Get<Button>(f, "btnMacRxRssiThreshWr").PerformClick();
+            f.Close();
+            f = s.OpenBase(); // the threshold outlives the window
+            m = s.Adk.bsmMod;
+            Assert.Equal(20, Reg(m, 52));
+            Assert.Equal(20, Get<NumericUpDown>(f, "udMacRxRssiThresh").Value);
             Get<RadioButton>(f, "radRxPreamDet").Checked = true;
             Assert.Equal(0x20, Reg(m, 128) & 0x20);
             Assert.Equal(0, Reg(m, 52));

@@ -620,7 +620,7 @@ namespace Telvazo.Adk.Forms
             if (baseFreq == "")
             {
                 this.ignoreTextChangedEvent = true;
-                baseFreq = "0";
+                control.Text = "0";
             }
             
             if (baseFreq.Contains("e") || baseFreq.Contains("-"))

@@ -862,6 +862,7 @@ namespace Telvazo.Adk.Forms
             this.radRxPreamDet.Size = new System.Drawing.Size(160, 20);
             this.radRxPreamDet.Text = "Preamble Detect";
             this.radRxPreamDet.CheckedChanged += new System.EventHandler(this.radRxPreamDet_CheckedChanged);
+            this.radRxRssiMode.Checked = true;
             this.radRxRssiMode.Location = new System.Drawing.Point(180, 20);
             this.radRxRssiMode.Name = "radRxRssiMode";
             this.radRxRssiMode.Size = new System.Drawing.Size(160, 20);

@@ -331,7 +331,7 @@ namespace Telvazo.Adk.Forms
             if (radTxMode.Checked)
             {
                 byte headerByte = (byte)adkMod.readReg(0x09, false, ref msgs);
-                adkMod.writeReg(0x09, (uint)(headerByte | 0x25), false, ref msgs);
+                adkMod.writeReg(0x09, (uint)((headerByte & 0x50) | 0x25), false, ref msgs);
                 grpTxRxOptions.Enabled = false;
             }
         }
@@ -343,7 +343,7 @@ namespace Telvazo.Adk.Forms
             if (radRxMode.Checked)
             {
                 byte headerByte = (byte)adkMod.readReg(0x09, false, ref msgs);
-                adkMod.writeReg(0x09, (uint)(headerByte | 0x23), false, ref msgs);
+                adkMod.writeReg(0x09, (uint)((headerByte & 0x50) | 0x23), false, ref msgs);
                 adkMod.writeReg(0x08, 0x01, false, ref msgs);
                 grpTxRxOptions.Enabled = false;
             }
