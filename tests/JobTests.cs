@@ -121,11 +121,8 @@ namespace ZL7025XAdk.Tests
             Assert.StartsWith("5 : " + Mhz(ChanFreq(s.Adk.bsmMod, 5)), Text(f, "txtStatChannel"));
 
             foreach (string mhz in new[] { "970", "" }) // an emptied field becomes 0
-            {
-                Get<TextBox>(f, "txtBaseFreq").Text = mhz;
-                var boxes = AnswerMessageBoxes(() => Get<Button>(f, "btnApplyBaseFreq").PerformClick());
-                Assert.Equal(new[] { "Frequency out of range, must be between 779 and 965 MHz." }, boxes);
-            }
+                Assert.Equal(new[] { "Frequency out of range, must be between 779 and 965 MHz." },
+                    AnswerMessageBoxes(() => ApplyBaseFreq(f, mhz)));
             Assert.Equal(915, ChanFreq(s.Adk.bsmMod, 0) / 1000000);
             Get<RadioButton>(f, "radHighDataRate").Checked = true;
             Get<ComboBox>(f, "cmbLinkChannel").SelectedIndex = 0;
