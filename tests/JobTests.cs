@@ -343,18 +343,27 @@ namespace ZL7025XAdk.Tests
             Get<Button>(f, "btnChMDivWr").PerformClick();
             Assert.Equal(44, Reg(m, 95));
 
+            AnyModForm r = s.OpenRemote();
+            ApplyBaseFreq(f, "869"); // both modules on one channel table
+            ApplyBaseFreq(r, "869");
+            Tab(r, "tabTest");
+            Get<ComboBox>(r, "cmbTestTxCh").SelectedIndex = (int)m.CfgChan;
             Tab(f, "tabFactoryUse");
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "zl7025x-rssi")).FullName;
             string cwd = Environment.CurrentDirectory;
             Environment.CurrentDirectory = dir;
             try
             {
-                var boxes = AnswerMessageBoxes(() => Get<Button>(f, "btnRssiTest").PerformClick());
+                var boxes = AnswerMessageBoxes(() => Get<Button>(f, "btnRssiTest").PerformClick(),
+                    onBox: box => Raise(Get<Button>(r, "btnTstTxEn"), "OnClick")); // the remote's TX on, then off (Mono's box disables the other windows)
                 Assert.Equal(new[] { "Inject -70dBm signal into receiver", "Turn RF signal to receiver" }, boxes);
             }
             finally { Environment.CurrentDirectory = cwd; }
             string[] lines = File.ReadAllLines(Path.Combine(dir, "RssiTestResults.txt"));
             Assert.Equal(158, lines.Length);
+            int[] rssi = lines.Take(150).Select(int.Parse).ToArray();
+            Assert.All(rssi.Take(51).Concat(rssi.Skip(101)), n => Assert.InRange(n, 3, 6)); // noise
+            Assert.All(rssi.Skip(51).Take(50), n => Assert.InRange(n, 16, 31)); // the remote's signal
             Assert.Contains("Noise Average = " + lines[153], Text(f, "txtRssiResults"));
             Assert.Equal(0, Reg(m, 9));
         }

@@ -75,6 +75,7 @@ enum { SM_ALL_SURF_CALS, SM_ANT_CAL, SM_LNA_CAL, SM_VCO_FREQ_CALS }; /* SM_CALS 
 #define DATA_RATE    186181u        /* bit/s */
 #define VCO_LOW_RANGE 0x40          /* register 96 bit */
 #define RF_TX_STATE  0x05           /* register 11 PLL_EN | XMTR_EN: the RF test's TX state */
+#define RX_RSSI_RESULT 55           /* register: the receiver's RSSI, sampled as it is read */
 
 static const char *const API_VER = "1.1.0 (stand-in)";
 
@@ -490,6 +491,8 @@ int SmSetConfig(void *smId, const SM_SURF_CONFIG *c, int size, void *e)
     return 0;
 }
 
+static unsigned rssiOn(Mezz *m, uint64_t f, unsigned *peak);
+
 /* remote (register access over the air to the peer) is accepted and ignored: this
  * stand-in reads and writes the local chip's registers only. */
 int SmReadReg(void *smId, uint32_t reg, unsigned char remote, void *e)
@@ -497,6 +500,8 @@ int SmReadReg(void *smId, uint32_t reg, unsigned char remote, void *e)
     Mezz *m = getSm(smId, e, "SmReadReg"); if (!m) return -1;
     if (reg >= NREGS) { fail(e, "SmReadReg: register address %u out of range (0..%d).", reg, NREGS - 1); return -1; }
     (void)remote;
+    unsigned peak;
+    if (reg == RX_RSSI_RESULT) m->reg[reg] = (uint8_t)rssiOn(m, mezzFreq(m), &peak);
     return m->reg[reg];
 }
 
@@ -603,26 +608,34 @@ static int transmitsOn(Mezz *m, uint64_t f)
            && mezzFreq(m) == f;
 }
 
-/* RSSI (5 bits) on a channel: the noise floor, 3..6, or, where the other module transmits,
- * its signal, which follows its PA power (register 20 bits 0-5): 16 + PA/4, e.g. 28..29 at
- * the default PA power 48, near saturation as for two modules side by side. */
+/* RSSI (5 bits) of module m's receiver on frequency f: the noise floor, 3..6, or, where the other
+ * module transmits, its signal, which follows its PA power (register 20 bits 0-5): 16 + PA/4, e.g.
+ * 28..29 at the default PA power 48, near saturation as for two modules side by side. */
+static unsigned rssiOn(Mezz *m, uint64_t f, unsigned *peak)
+{
+    uint32_t x = nextRand(m);
+    unsigned ave;
+    Mezz *o = otherMezz(m);
+    if (transmitsOn(o, f)) {
+        ave = 16 + (o->reg[20] & 63) / 4 + x % 2;
+        *peak = ave + 1 + (x >> 8) % 2;
+    } else {
+        ave = 3 + x % 4;
+        *peak = ave + 1 + (x >> 8) % 4;
+    }
+    if (*peak > 31) *peak = 31;
+    return ave > 31 ? 31 : ave;
+}
+
+/* Average and peak RSSI on a channel of the module's table (see rssiOn). */
 int SmRssi(void *smId, uint32_t chan, SM_RSSI *r, int size, void *e)
 {
     Mezz *m = getSm(smId, e, "SmRssi");
     if (!m || !r || badSize(size, sizeof *r, e, "SmRssi")) return -1;
     if (chan > 7) { fail(e, "SmRssi: channel %u out of range (0..7).", chan); return -1; }
-    uint32_t x = nextRand(m);
-    unsigned ave, peak;
-    Mezz *o = otherMezz(m);
-    if (transmitsOn(o, entFreq(&m->tab[chan]))) {
-        ave = 16 + (o->reg[20] & 63) / 4 + x % 2;
-        peak = ave + 1 + (x >> 8) % 2;
-    } else {
-        ave = 3 + x % 4;
-        peak = ave + 1 + (x >> 8) % 4;
-    }
-    r->ave = (uint8_t)(ave > 31 ? 31 : ave);
-    r->peak = (uint8_t)(peak > 31 ? 31 : peak);
+    unsigned peak;
+    r->ave = (uint8_t)rssiOn(m, entFreq(&m->tab[chan]), &peak);
+    r->peak = (uint8_t)peak;
     return 0;
 }
 
