@@ -355,7 +355,7 @@ namespace ZL7025XAdk.Tests
             try
             {
                 var boxes = AnswerMessageBoxes(() => Get<Button>(f, "btnRssiTest").PerformClick(),
-                    onBox: box => Raise(Get<Button>(r, "btnTstTxEn"), "OnClick")); // the remote's TX on, then off (Mono's box disables the other windows)
+                    onBox: () => Raise(Get<Button>(r, "btnTstTxEn"), "OnClick")); // the remote's TX on, then off (Mono's box disables the other windows)
                 Assert.Equal(new[] { "Inject -70dBm signal into receiver", "Turn RF signal to receiver" }, boxes);
             }
             finally { Environment.CurrentDirectory = cwd; }

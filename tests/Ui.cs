@@ -108,7 +108,7 @@ namespace ZL7025XAdk.Tests
         }
 
         /// <summary>Runs act, answering each message box it shows (after onBox, as a person acts on it); returns their texts.</summary>
-        public static List<string> AnswerMessageBoxes(Action act, DialogResult answer = DialogResult.OK, Action<string> onBox = null)
+        public static List<string> AnswerMessageBoxes(Action act, DialogResult answer = DialogResult.OK, Action onBox = null)
         {
             var texts = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -117,7 +117,7 @@ namespace ZL7025XAdk.Tests
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     texts.Add(Get<string>(box, "msgbox_text")); // Mono's message box form
-                    onBox?.Invoke(texts.Last());
+                    onBox?.Invoke();
                     box.DialogResult = answer;
                 }
             };
