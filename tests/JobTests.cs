@@ -105,6 +105,11 @@ namespace ZL7025XAdk.Tests
         public void Job05_LinkSetupReachesTheMezzanineConfigAndChannelTable()
         {
             AnyModForm f = s.OpenBase();
+            ApplyBaseFreq(f, "876.8"); // channel 0 lies nearest VCO band 4.0, channel 7 (878.97 MHz) band 3.5
+            string err = "";
+            CommonApi.SM_CHAN_TABLE_BUF t;
+            s.Adk.bsmMod.getChanTable(out t, ref err);
+            Assert.Equal(new byte[] { 4, 11 }, new[] { t.vcoFreq0, t.vcoFreq7 });
             ApplyBaseFreq(f, "915");
             Assert.Equal(915, ChanFreq(s.Adk.bsmMod, 0) / 1000000);
             Assert.Equal(ChanFreq(s.Adk.bsmMod, 0) + 7 * CHAN_WIDTH, ChanFreq(s.Adk.bsmMod, 7));
@@ -120,7 +125,7 @@ namespace ZL7025XAdk.Tests
             Assert.True(Get<RadioButton>(f, "radUsSawFilt").Checked);
             Assert.StartsWith("5 : " + Mhz(ChanFreq(s.Adk.bsmMod, 5)), Text(f, "txtStatChannel"));
 
-            foreach (string mhz in new[] { "970", "" }) // an emptied field becomes 0
+            foreach (string mhz in new[] { "970", "", "91x" }) // an emptied or non-numeric field counts as 0
                 Assert.Equal(new[] { "Frequency out of range, must be between 779 and 965 MHz." },
                     AnswerMessageBoxes(() => ApplyBaseFreq(f, mhz)));
             Assert.Equal(915, ChanFreq(s.Adk.bsmMod, 0) / 1000000);
@@ -207,6 +212,8 @@ namespace ZL7025XAdk.Tests
             Get<TextBox>(b, "txtBerTotPkt").Text = "50";
             Get<TextBox>(b, "txtBerBytesPerPkt").Text = "";
             Assert.Equal("0", Text(b, "txtBerTotalBits")); // an emptied field counts as 0
+            Get<TextBox>(b, "txtBerBytesPerPkt").Text = "4x";
+            Assert.Equal("0", Text(b, "txtBerTotalBits")); // and one with a non-digit
             Get<TextBox>(b, "txtBerBytesPerPkt").Text = "400";
             Assert.Equal("20000", Text(b, "txtBerTotalBits"));
             Get<Button>(b, "btnBerStart").PerformClick();
@@ -333,10 +340,15 @@ namespace ZL7025XAdk.Tests
             Assert.Equal(0x68, Reg(m, 7));
 
             SetReg(m, 131, 0x0D);
+            SetReg(m, 8, 0x08);
             Tab(f, "tabAdcAgc");
             Raise(Get<TabPage>(f, "tabAdcAgc"), "OnEnter");
             Assert.True(Get<CheckBox>(f, "chbSkipPdSearch").Checked);
             Assert.Equal(5, Get<ComboBox>(f, "cmbAgcPowNConv").SelectedIndex);
+            Assert.True(Get<CheckBox>(f, "chbExtAgcSel").Checked);
+            Get<CheckBox>(f, "chbPeakThreshEn").Checked = true;
+            Get<Button>(f, "btnAdcCtl1Wr").PerformClick();
+            Assert.Equal(0x18, Reg(m, 8)); // Ext AGC Sel kept
 
             Tab(f, "tabMainRegs");
             Get<NumericUpDown>(f, "udChMDiv").Value = 44;

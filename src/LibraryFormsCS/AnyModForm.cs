@@ -475,13 +475,13 @@ namespace Telvazo.Adk.Forms
 
             if (nextStat.vsup1Mv != prevStat.vsup1Mv || this.forceStat)
             {
-                string tmpVsup = nextStat.vsup1Mv.ToString();
+                string tmpVsup = nextStat.vsup1Mv.ToString("D4");
                 this.txtStatVsup1.Text = tmpVsup.Substring(0, 1) + "." + tmpVsup.Substring(1, 3) + " V";
             }
 
             if (nextStat.vsup2Mv != prevStat.vsup2Mv || this.forceStat)
             {
-                string tmpVsup = nextStat.vsup2Mv.ToString();
+                string tmpVsup = nextStat.vsup2Mv.ToString("D4");
                 this.txtStatVsup2.Text = tmpVsup.Substring(0, 1) + "." + tmpVsup.Substring(1, 3) + " V";
             }
         }
@@ -650,7 +650,7 @@ namespace Telvazo.Adk.Forms
             int prev_diff = 100000000;
             byte cReg;
 
-            baseFreqMhz = decimal.Parse(txtBaseFreq.Text);
+            decimal.TryParse(txtBaseFreq.Text, out baseFreqMhz);
 
             if (baseFreqMhz < 779 || baseFreqMhz > 965)
             {
@@ -705,6 +705,7 @@ namespace Telvazo.Adk.Forms
                 }
                 else
                 {
+                    prev_diff = 100000000;
                     for( int j=0; j<16; j++ )
                     {
                         if ( (newVCOFreq >= this.band_min[j]) && (newVCOFreq < this.band_max[j]) )

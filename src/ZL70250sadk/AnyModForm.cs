@@ -170,7 +170,7 @@ namespace Telvazo.Adk.Forms
                 txtTxt.Text = "0";
             }
 
-            totalPackets = int.Parse(txtBerTotPkt.Text);
+            int.TryParse(txtBerTotPkt.Text, out totalPackets);
             totalBits = totalPackets * totalBitPPkt;
             txtBerTotalBits.Text = totalBits.ToString();
         }
@@ -194,7 +194,7 @@ namespace Telvazo.Adk.Forms
                 txtTxt.Text = "0";
             }
 
-            totalBitPPkt = int.Parse(txtBerBytesPerPkt.Text);
+            int.TryParse(txtBerBytesPerPkt.Text, out totalBitPPkt);
             totalBits = totalPackets * totalBitPPkt;
             txtBerTotalBits.Text = totalBits.ToString();
         }

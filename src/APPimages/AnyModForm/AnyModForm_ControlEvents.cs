@@ -362,7 +362,7 @@ namespace Telvazo.Adk.Forms
 
         private void setAdcCtl1()
         {
-            surfRegisters[8] = (byte)((muxInSelVal + peakThreshEnVal + agcManGainEnVal) + cmbAgcMode.SelectedIndex);
+            surfRegisters[8] = (byte)((muxInSelVal + peakThreshEnVal + (chbExtAgcSel.Checked ? 0x08 : 0) + agcManGainEnVal) + cmbAgcMode.SelectedIndex);
         }
 
 
@@ -769,7 +769,7 @@ namespace Telvazo.Adk.Forms
                     cmbLnaGain.SelectedIndex = 3;
                     break;
             }
-
+            txtLnaGainInt.Text = Convert.ToString(b, 2).PadLeft(4, '0');
         }
 
         private void btnLnaGainIntWr_Click(object sender, EventArgs e)

@@ -633,8 +633,11 @@ namespace Telvazo.Adk.Forms
                 {
                     Util.Util.errorDisplay(ref txtSysMsgs, "Failed to get RSSI results: " + msgs);
                 }
-                adkMod.writeReg(0x34, (uint)results.ave + 4, false, ref msgs);
-                udMacRxRssiThresh.Value = (decimal)(results.ave + 4);
+                else
+                {
+                    adkMod.writeReg(0x34, (uint)results.ave + 4, false, ref msgs);
+                    udMacRxRssiThresh.Value = (decimal)(results.ave + 4);
+                }
 
                 int headerByte = adkMod.readReg(0x80, false, ref msgs);
                 adkMod.writeReg(0x80, (uint)(headerByte & ~0x20), false, ref msgs);

@@ -388,6 +388,7 @@ namespace Telvazo.Adk.Api
                 err = errReport("Failed AdpGetBoardVer(): ", eiId);
                 goto initFail;
             }
+            adpVer = "";
             for (int i = 0; i < 125; i++)
             {
                 if (buf[i] == 0) break;
@@ -502,7 +503,7 @@ namespace Telvazo.Adk.Api
         {
             string s;
             if (eiId != null)
-                s = new string(EiGetMsg(eiId));
+                s = area + new string(EiGetMsg(eiId));
             else
                 s = area;
             return s;

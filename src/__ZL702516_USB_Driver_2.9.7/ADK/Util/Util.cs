@@ -83,7 +83,7 @@ namespace Telvazo.Adk.Util
         /// </summary>
         public static bool isInvalidIntegerKey(KeyEventArgs e, bool newline)
         {
-            if ((e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9))//0 to 9
+            if ((e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9 && !e.Shift))//0 to 9, not shifted
                 return false;
             else if ((e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9))//0 to 9 on numerical pad
                 return false;
@@ -147,7 +147,7 @@ namespace Telvazo.Adk.Util
             int i, index, count;//i is the index, index to the array, count counter
             int hi;//stores the high half of the byte being processed
 
-            if ((len % 2) != 0)//if data is a partial byte
+            if ((string.Concat(s.Substring(0, len).Split(nline)).Length % 2) != 0)//if data is a partial byte (returns not counted)
             {
                 s += "0";//convert partial byte to full 8 bit
                 len++;//increment length of string
