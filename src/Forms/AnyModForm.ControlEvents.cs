@@ -1048,11 +1048,7 @@ namespace Telvazo.Adk.Forms
         /// can invoke this method on all sub-forms.</param>
         public void StatusPollRateChange(int selectedIndex)
         {
-            int rate = 0;
-
-            rate = convertRate(selectedIndex);
-
-            tmrStatPoll.Interval = rate;
+            tmrStatPoll.Interval = convertRate(selectedIndex);
 
 
 

@@ -2807,7 +2807,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbTxRandomData.Checked)
             {
-                this.chbTxRandomDataVal = (byte)(1 << 2); // enable Tx random data
+                this.chbTxRandomDataVal = (1 << 2); // enable Tx random data
             }
             else
             {
@@ -2830,7 +2830,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbRxCntEn.Checked)
             {
-                this.chbRxCntEnVal = (byte)(1 << 1); // Rx embedded counter enable
+                this.chbRxCntEnVal = (1 << 1); // Rx embedded counter enable
             }
             else
             {
@@ -2936,7 +2936,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbDcResEn.Checked)
             {
-                this.chbDcResEnVal = (byte)(1 << 5); // DC restore enable
+                this.chbDcResEnVal = (1 << 5); // DC restore enable
             }
             else
             {
@@ -2959,7 +2959,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbPdfEn.Checked)
             {
-                this.chbPdfEnVal = (byte)(1 << 4); // Programmable data filter enable
+                this.chbPdfEnVal = (1 << 4); // Programmable data filter enable
             }
             else
             {
@@ -2982,7 +2982,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbBitSyncEn.Checked)
             {
-                this.chbBitSyncEnVal = (byte)(1 << 3); // Bit synchronization enable
+                this.chbBitSyncEnVal = (1 << 3); // Bit synchronization enable
             }
             else
             {
@@ -3005,7 +3005,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbRawBitEn.Checked)
             {
-                this.chbRawBitEnVal = (byte)(1 << 2); // Raw bit mode enable
+                this.chbRawBitEnVal = (1 << 2); // Raw bit mode enable
             }
             else
             {
@@ -3028,7 +3028,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbSyncAlways.Checked)
             {
-                this.chbSyncAlwaysVal = (byte)(1 << 1); // Start receiver when byte synchronization is detected
+                this.chbSyncAlwaysVal = (1 << 1); // Start receiver when byte synchronization is detected
             }
             else
             {
@@ -3132,7 +3132,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbManPllEn.Checked)
             {
-                this.chbManPllEnVal = (byte)(1 << 2); // Manual PLL enable
+                this.chbManPllEnVal = (1 << 2); // Manual PLL enable
             }
             else
             {
@@ -3155,7 +3155,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbManRcvrEn.Checked)
             {
-                this.chbManRcvrEnVal = (byte)(1 << 1); // Manual Receiver enable
+                this.chbManRcvrEnVal = (1 << 1); // Manual Receiver enable
             }
             else
             {
@@ -3236,7 +3236,7 @@ namespace Telvazo.Adk.Forms
         {
             byte temp;
 
-            temp = (byte)this.surfRegisters[Defines.REG_11_RF_EN_1];
+            temp = this.surfRegisters[Defines.REG_11_RF_EN_1];
             this.chbManXmtrEn.Checked = Util.Util.bitVal(temp, 0);
             this.chbManRcvrEn.Checked = Util.Util.bitVal(temp, 1);
             this.chbManPllEn.Checked = Util.Util.bitVal(temp, 2);
@@ -3256,7 +3256,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbIncDecCntEn.Checked)
             {
-                this.chbIncDecCntEnVal = (byte)(1 << 1); // Incremental decremental counter enable
+                this.chbIncDecCntEnVal = (1 << 1); // Incremental decremental counter enable
             }
             else
             {
@@ -3357,7 +3357,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbSyncDetIrqEn.Checked)
             {
-                this.chbSyncDetIrqEnVal = (byte)(1 << 6); // Sync detected interrupt enable
+                this.chbSyncDetIrqEnVal = (1 << 6); // Sync detected interrupt enable
             }
             else
             {
@@ -3380,7 +3380,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbTrimDoneIrqEn.Checked)
             {
-                this.chbTrimDoneIrqEnVal = (byte)(1 << 5); // Trimming is done interrupt enable
+                this.chbTrimDoneIrqEnVal = (1 << 5); // Trimming is done interrupt enable
             }
             else
             {
@@ -3403,7 +3403,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbTrimFailIrqEn.Checked)
             {
-                this.chbTrimFailIrqEnVal = (byte)(1 << 4); // Trimming is not done interrupt enable
+                this.chbTrimFailIrqEnVal = (1 << 4); // Trimming is not done interrupt enable
             }
             else
             {
@@ -3426,7 +3426,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbAdcDoneIrqEn.Checked)
             {
-                this.chbAdcDoneIrqEnVal = (byte)(1 << 3); // AGC ADC has been read interrupt enable
+                this.chbAdcDoneIrqEnVal = (1 << 3); // AGC ADC has been read interrupt enable
             }
             else
             {
@@ -3449,7 +3449,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbRssiNosigIrqEn.Checked)
             {
-                this.chbAgcNosigIrqEnVal = (byte)(1 << 2); // AGC no signal detected interrupt enable
+                this.chbAgcNosigIrqEnVal = (1 << 2); // AGC no signal detected interrupt enable
             }
             else
             {
@@ -3472,7 +3472,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbRssiThreshIrqEn.Checked)
             {
-                this.chbThreshRssiIrqEnVal = (byte)(1 << 1); // Threshold RSSI interrupt enable
+                this.chbThreshRssiIrqEnVal = (1 << 1); // Threshold RSSI interrupt enable
             }
             else
             {
@@ -3553,7 +3553,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbRxDoneIrqEn.Checked)
             {
-                this.chbRxDoneIrqEnVal = (byte)(1 << 3); // Receive done interrupt enable
+                this.chbRxDoneIrqEnVal = (1 << 3); // Receive done interrupt enable
             }
             else
             {
@@ -3576,7 +3576,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbTxDoneIrqEn.Checked)
             {
-                this.chbTxDoneIrqEnVal = (byte)(1 << 2); // Transmit done interrupt enable
+                this.chbTxDoneIrqEnVal = (1 << 2); // Transmit done interrupt enable
             }
             else
             {
@@ -3599,7 +3599,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbPllLockErrIrqEn.Checked)
             {
-                this.chbPllLockErrIrqEnVal = (byte)(1 << 1); // PLL has lost lock interrupt enable
+                this.chbPllLockErrIrqEnVal = (1 << 1); // PLL has lost lock interrupt enable
             }
             else
             {
@@ -3622,7 +3622,7 @@ namespace Telvazo.Adk.Forms
 
             if (this.chbSyncErrIrqEn.Checked)
             {
-                this.chbSyncErrIrqEnVal = (byte)(1 << 00); // Unexpected sync word has been detected interrupt enable
+                this.chbSyncErrIrqEnVal = 1; // Unexpected sync word has been detected interrupt enable
             }
             else
             {
@@ -3791,7 +3791,7 @@ namespace Telvazo.Adk.Forms
             string errMessage = "";
             this.surfRegisters[Defines.REG_38] = (byte)this.adkMod.readReg(Defines.REG_38, false, ref errMessage);
 
-            this.udAntTrim.Value = (decimal)this.surfRegisters[Defines.REG_38];
+            this.udAntTrim.Value = this.surfRegisters[Defines.REG_38];
         }
 
         /// <summary>
@@ -3848,7 +3848,7 @@ namespace Telvazo.Adk.Forms
             string errMessage = "";
             this.surfRegisters[Defines.REG_40] = (byte)this.adkMod.readReg(Defines.REG_40, false, ref errMessage);
 
-            this.udLnaLoadTune.Value = (decimal)this.surfRegisters[Defines.REG_40];
+            this.udLnaLoadTune.Value = this.surfRegisters[Defines.REG_40];
         }
 
         /// <summary>
@@ -3905,7 +3905,7 @@ namespace Telvazo.Adk.Forms
             string errMessage = "";
             this.surfRegisters[Defines.REG_39] = (byte)this.adkMod.readReg(Defines.REG_39, false, ref errMessage);
 
-            this.udPdTrim.Value = (decimal)this.surfRegisters[Defines.REG_39];
+            this.udPdTrim.Value = this.surfRegisters[Defines.REG_39];
         }
 
         /// <summary>
@@ -3962,7 +3962,7 @@ namespace Telvazo.Adk.Forms
             string errMessage = "";
             this.surfRegisters[Defines.REG_37] = (byte)this.adkMod.readReg(Defines.REG_37, false, ref errMessage);
 
-            this.udVcoAmpTrim.Value = (decimal)this.surfRegisters[Defines.REG_37];
+            this.udVcoAmpTrim.Value = this.surfRegisters[Defines.REG_37];
         }
 
         /// <summary>
@@ -4021,7 +4021,7 @@ namespace Telvazo.Adk.Forms
             this.surfRegisters[Defines.REG_114_VFT_REG_5] = (byte)this.adkMod.readReg(Defines.REG_114_VFT_REG_5, false, ref errMessage);
             this.surfRegisters[Defines.REG_113_VFT_REG_4] = (byte)this.adkMod.readReg(Defines.REG_113_VFT_REG_4, false, ref errMessage);
 
-            this.udVftPaoff.Value = (decimal)(this.surfRegisters[Defines.REG_114_VFT_REG_5] * 256 + this.surfRegisters[Defines.REG_113_VFT_REG_4]);
+            this.udVftPaoff.Value = this.surfRegisters[Defines.REG_114_VFT_REG_5] * 256 + this.surfRegisters[Defines.REG_113_VFT_REG_4];
         }
 
         /// <summary>
@@ -4080,7 +4080,7 @@ namespace Telvazo.Adk.Forms
             string errMessage = "";
             this.surfRegisters[Defines.REG_116_VFT_REG_7] = (byte)this.adkMod.readReg(Defines.REG_116_VFT_REG_7, false, ref errMessage);
             this.surfRegisters[Defines.REG_115_VFT_REG_6] = (byte)this.adkMod.readReg(Defines.REG_115_VFT_REG_6, false, ref errMessage);
-            this.udVftPaon.Value = (decimal)(this.surfRegisters[Defines.REG_116_VFT_REG_7] * 256 + this.surfRegisters[Defines.REG_115_VFT_REG_6]);
+            this.udVftPaon.Value = this.surfRegisters[Defines.REG_116_VFT_REG_7] * 256 + this.surfRegisters[Defines.REG_115_VFT_REG_6];
         }
 
         /// <summary>
@@ -4139,7 +4139,7 @@ namespace Telvazo.Adk.Forms
             string errMessage = "";
             this.surfRegisters[Defines.REG_112_VFT_REG_2] = (byte)this.adkMod.readReg(Defines.REG_112_VFT_REG_2, false, ref errMessage);
             this.surfRegisters[Defines.REG_111_VFT_REG_1] = (byte)this.adkMod.readReg(Defines.REG_111_VFT_REG_1, false, ref errMessage);
-            this.udVftRx.Value = (decimal)(this.surfRegisters[Defines.REG_112_VFT_REG_2] * 256 + this.surfRegisters[Defines.REG_111_VFT_REG_1]);
+            this.udVftRx.Value = this.surfRegisters[Defines.REG_112_VFT_REG_2] * 256 + this.surfRegisters[Defines.REG_111_VFT_REG_1];
         }
 
         /// <summary>
@@ -4271,7 +4271,7 @@ namespace Telvazo.Adk.Forms
             string errMessage = "";
             this.surfRegisters[Defines.REG_35_MOD_DAC_TRIM] = (byte)this.adkMod.readReg(Defines.REG_35_MOD_DAC_TRIM, false, ref errMessage);
 
-            this.udModDacTrim.Value = (decimal)this.surfRegisters[Defines.REG_35_MOD_DAC_TRIM];
+            this.udModDacTrim.Value = this.surfRegisters[Defines.REG_35_MOD_DAC_TRIM];
         }
 
         /// <summary>
@@ -4328,7 +4328,7 @@ namespace Telvazo.Adk.Forms
             string errMessage = "";
             this.surfRegisters[Defines.REG_36_GAUSS_FLTR_TRIM] = (byte)this.adkMod.readReg(Defines.REG_36_GAUSS_FLTR_TRIM, false, ref errMessage);
 
-            this.udGausTrim.Value = (decimal)this.surfRegisters[Defines.REG_36_GAUSS_FLTR_TRIM];
+            this.udGausTrim.Value = this.surfRegisters[Defines.REG_36_GAUSS_FLTR_TRIM];
         }
 
         /// <summary>
@@ -4441,8 +4441,8 @@ namespace Telvazo.Adk.Forms
         /// <param name="regVal">register value</param>
         private void displayLnaTrim2(byte regVal)
         {
-            this.udLnaBiasTrim.Value = (decimal)((regVal & 12) / 4);
-            this.udMixBiasTrim.Value = (decimal)(regVal & 3);
+            this.udLnaBiasTrim.Value = (regVal & 12) / 4;
+            this.udMixBiasTrim.Value = regVal & 3;
         }
 
         /// <summary>
@@ -4497,7 +4497,7 @@ namespace Telvazo.Adk.Forms
         /// </summary>
         private void setRfCtl4()
         {
-            this.surfRegisters[Defines.REG_20_RF_CTL_4] = (byte)((decimal)this.dacScaleDown + this.udPaPwr.Value);
+            this.surfRegisters[Defines.REG_20_RF_CTL_4] = (byte)(this.dacScaleDown + this.udPaPwr.Value);
         }
 
         /// <summary>
@@ -4544,7 +4544,7 @@ namespace Telvazo.Adk.Forms
 
             temp = this.surfRegisters[Defines.REG_20_RF_CTL_4];
             this.chbDacScaleDown.Checked = Util.Util.bitVal(temp, 6);
-            this.udPaPwr.Value = (decimal)(temp & 63);
+            this.udPaPwr.Value = temp & 63;
             this.udPaPwr.ForeColor = System.Drawing.Color.Black; // to indicate that the value of this numericUpDown has been read from the register
         }
 

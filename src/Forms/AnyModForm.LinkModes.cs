@@ -96,7 +96,7 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
 
             surfRegisters[0x16] = (byte)adkMod.readReg(0x16, false, ref msgs);
-            udManDcRestore.Value = (decimal)surfRegisters[0x16];
+            udManDcRestore.Value = surfRegisters[0x16];
         }
 
         private void btnManDcRestoreWr_Click(object sender, System.EventArgs e)
@@ -145,17 +145,15 @@ namespace Telvazo.Adk.Forms
             if (!initialized) return;
             string msgs = "";
             int rssiThresh = 0;
-            int tempFut2 = 0;
 
             adkMod.writeReg(0x0b, 0x06, false, ref msgs);
             adkMod.writeReg(0x61, 0x03, false, ref msgs);
             adkMod.writeReg(0x08, 0x80, false, ref msgs);
             adkMod.writeReg(0x2c, 0x42, false, ref msgs);
             Thread.Sleep(2);
-            tempFut2 = adkMod.readReg(0x38, false, ref msgs);
-            rssiThresh = tempFut2 + 1;
+            rssiThresh = adkMod.readReg(0x38, false, ref msgs) + 1;
             adkMod.writeReg(0x34, (uint)rssiThresh, false, ref msgs);
-            udAgcThreshRssi.Value = (decimal)rssiThresh;
+            udAgcThreshRssi.Value = rssiThresh;
             adkMod.writeReg(0x0b, 0x00, false, ref msgs);
             adkMod.writeReg(0x61, 0x07, false, ref msgs);
             adkMod.writeReg(0x08, 0x00, false, ref msgs);
@@ -316,8 +314,8 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (radBiDirMode.Checked)
             {
-                byte headerByte = (byte)adkMod.readReg(0x09, false, ref msgs);
-                adkMod.writeReg(0x09, (uint)(headerByte | 0xe7), false, ref msgs);
+                byte macCtl1 = (byte)adkMod.readReg(0x09, false, ref msgs);
+                adkMod.writeReg(0x09, (uint)(macCtl1 | 0xe7), false, ref msgs);
                 adkMod.writeReg(0x08, 0x01, false, ref msgs);
                 chbMacMultiPktEn.Checked = true;
                 grpTxRxOptions.Enabled = false;
@@ -330,8 +328,8 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (radTxMode.Checked)
             {
-                byte headerByte = (byte)adkMod.readReg(0x09, false, ref msgs);
-                adkMod.writeReg(0x09, (uint)((headerByte & 0x50) | 0x25), false, ref msgs);
+                byte macCtl1 = (byte)adkMod.readReg(0x09, false, ref msgs);
+                adkMod.writeReg(0x09, (uint)((macCtl1 & 0x50) | 0x25), false, ref msgs);
                 grpTxRxOptions.Enabled = false;
             }
         }
@@ -342,8 +340,8 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (radRxMode.Checked)
             {
-                byte headerByte = (byte)adkMod.readReg(0x09, false, ref msgs);
-                adkMod.writeReg(0x09, (uint)((headerByte & 0x50) | 0x23), false, ref msgs);
+                byte macCtl1 = (byte)adkMod.readReg(0x09, false, ref msgs);
+                adkMod.writeReg(0x09, (uint)((macCtl1 & 0x50) | 0x23), false, ref msgs);
                 adkMod.writeReg(0x08, 0x01, false, ref msgs);
                 grpTxRxOptions.Enabled = false;
             }
@@ -355,8 +353,8 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (radNoMode.Checked)
             {
-                byte headerByte = (byte)adkMod.readReg(0x09, false, ref msgs);
-                adkMod.writeReg(0x09, (uint)(headerByte & 0x50), false, ref msgs);
+                byte macCtl1 = (byte)adkMod.readReg(0x09, false, ref msgs);
+                adkMod.writeReg(0x09, (uint)(macCtl1 & 0x50), false, ref msgs);
                 adkMod.writeReg(0x08, 0x00, false, ref msgs);
                 grpTxRxOptions.Enabled = true;
             }
@@ -369,13 +367,13 @@ namespace Telvazo.Adk.Forms
 
             if (radPreamMode1.Checked)
             {
-                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0xbf);
-                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0xbf);
+                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
             }
             else
             {
-                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x40);
-                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x40);
+                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
             }
         }
 
@@ -385,13 +383,13 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (chbMacTxBitCntEn.Checked)
             {
-                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x01);
-                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x01);
+                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
             }
             else
             {
-                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0xfe);
-                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0xfe);
+                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
             }
         }
 
@@ -401,13 +399,13 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (chbMacRxBitCntEn.Checked)
             {
-                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x02);
-                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x02);
+                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
             }
             else
             {
-                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0xfd);
-                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0xfd);
+                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
             }
         }
 
@@ -426,7 +424,7 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
 
             surfRegisters[0x34] = (byte)adkMod.readReg(0x34, false, ref msgs);
-            udMacRxRssiThresh.Value = (decimal)surfRegisters[0x34];
+            udMacRxRssiThresh.Value = surfRegisters[0x34];
         }
 
         private void btnMacRxRssiThreshWr_Click(object sender, System.EventArgs e)
@@ -442,13 +440,13 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (chbMacTxFirst.Checked)
             {
-                byte headerByte = (byte)(adkMod.readReg(0x09, false, ref msgs) | 0x10);
-                adkMod.writeReg(0x09, headerByte, false, ref msgs);
+                byte macCtl1 = (byte)(adkMod.readReg(0x09, false, ref msgs) | 0x10);
+                adkMod.writeReg(0x09, macCtl1, false, ref msgs);
             }
             else
             {
-                byte headerByte = (byte)(adkMod.readReg(0x09, false, ref msgs) & 0xef);
-                adkMod.writeReg(0x09, headerByte, false, ref msgs);
+                byte macCtl1 = (byte)(adkMod.readReg(0x09, false, ref msgs) & 0xef);
+                adkMod.writeReg(0x09, macCtl1, false, ref msgs);
             }
         }
 
@@ -458,13 +456,13 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (chbMacWhiteEn.Checked)
             {
-                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x80);
-                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x80);
+                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
             }
             else
             {
-                byte macByte = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0x7f);
-                adkMod.writeReg(0x0a, macByte, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0x7f);
+                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
             }
         }
 
@@ -474,13 +472,13 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (chbMacMultiPktEn.Checked)
             {
-                byte headerByte = (byte)(adkMod.readReg(0x09, false, ref msgs) | 0x40);
-                adkMod.writeReg(0x09, headerByte, false, ref msgs);
+                byte macCtl1 = (byte)(adkMod.readReg(0x09, false, ref msgs) | 0x40);
+                adkMod.writeReg(0x09, macCtl1, false, ref msgs);
             }
             else
             {
-                byte headerByte = (byte)(adkMod.readReg(0x09, false, ref msgs) & 0xbf);
-                adkMod.writeReg(0x09, headerByte, false, ref msgs);
+                byte macCtl1 = (byte)(adkMod.readReg(0x09, false, ref msgs) & 0xbf);
+                adkMod.writeReg(0x09, macCtl1, false, ref msgs);
             }
         }
 
@@ -636,18 +634,18 @@ namespace Telvazo.Adk.Forms
                 else
                 {
                     adkMod.writeReg(0x34, (uint)results.ave + 4, false, ref msgs);
-                    udMacRxRssiThresh.Value = (decimal)(results.ave + 4);
+                    udMacRxRssiThresh.Value = results.ave + 4;
                 }
 
-                int headerByte = adkMod.readReg(0x80, false, ref msgs);
-                adkMod.writeReg(0x80, (uint)(headerByte & ~0x20), false, ref msgs);
+                int macCtl4 = adkMod.readReg(0x80, false, ref msgs);
+                adkMod.writeReg(0x80, (uint)(macCtl4 & ~0x20), false, ref msgs);
             }
             else
             {
                 adkMod.writeReg(0x34, 0, false, ref msgs);
 
-                int headerByte = adkMod.readReg(0x80, false, ref msgs);
-                adkMod.writeReg(0x80, (uint)(headerByte | 0x20), false, ref msgs);
+                int macCtl4 = adkMod.readReg(0x80, false, ref msgs);
+                adkMod.writeReg(0x80, (uint)(macCtl4 | 0x20), false, ref msgs);
             }
         }
 

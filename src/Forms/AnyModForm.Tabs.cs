@@ -341,17 +341,14 @@ namespace Telvazo.Adk.Forms
             int val = (byte)adkMod.readReg(37, false, ref reason);
             udVcoAmpTrim.Value = val;
             val = (byte)adkMod.readReg(114, false, ref reason);
-            int valtemp = (byte)adkMod.readReg(113, false, ref reason);
-            int valfull = val * 256 + valtemp;
-            udVftPaoff.Value = valfull;
+            int lsb = (byte)adkMod.readReg(113, false, ref reason);
+            udVftPaoff.Value = val * 256 + lsb;
             val = (byte)adkMod.readReg(116, false, ref reason);
-            valtemp = (byte)adkMod.readReg(115, false, ref reason);
-            valfull = val * 256 + valtemp;
-            udVftPaon.Value = valfull;
+            lsb = (byte)adkMod.readReg(115, false, ref reason);
+            udVftPaon.Value = val * 256 + lsb;
             val = (byte)adkMod.readReg(112, false, ref reason);
-            valtemp = (byte)adkMod.readReg(111, false, ref reason);
-            valfull = val * 256 + valtemp;
-            udVftRx.Value = valfull;
+            lsb = (byte)adkMod.readReg(111, false, ref reason);
+            udVftRx.Value = val * 256 + lsb;
         }
 
         private void btnLnaTrim_Click(object sender, EventArgs e)
@@ -681,18 +678,15 @@ namespace Telvazo.Adk.Forms
             val = (byte)adkMod.readReg(52, false, ref reason);
             udMacRxRssiThresh.Value = val;
 
-            int valtemp = (byte)adkMod.readReg(114, false, ref reason);
-            int valtemp2 = (byte)adkMod.readReg(113, false, ref reason);
-            int valfull = valtemp * 256 + valtemp2;
-            udVftPaoff.Value = valfull;
-            valtemp = (byte)adkMod.readReg(116, false, ref reason);
-            valtemp2 = (byte)adkMod.readReg(115, false, ref reason);
-            valfull = valtemp * 256 + valtemp2;
-            udVftPaon.Value = valfull;
-            valtemp = (byte)adkMod.readReg(112, false, ref reason);
-            valtemp2 = (byte)adkMod.readReg(111, false, ref reason);
-            valfull = valtemp * 256 + valtemp2;
-            udVftRx.Value = valfull;
+            int msb = (byte)adkMod.readReg(114, false, ref reason);
+            int lsb = (byte)adkMod.readReg(113, false, ref reason);
+            udVftPaoff.Value = msb * 256 + lsb;
+            msb = (byte)adkMod.readReg(116, false, ref reason);
+            lsb = (byte)adkMod.readReg(115, false, ref reason);
+            udVftPaon.Value = msb * 256 + lsb;
+            msb = (byte)adkMod.readReg(112, false, ref reason);
+            lsb = (byte)adkMod.readReg(111, false, ref reason);
+            udVftRx.Value = msb * 256 + lsb;
 
             val = (byte)adkMod.readReg(33, false, ref reason);
             udXoTrim.Value = val;

@@ -163,7 +163,7 @@ namespace Telvazo.Adk.Forms
                                   + (this.chanTable[0].m * 16)) * CHAN_WIDTH;
                 this.updateDisplayedFreqs(baseFreq);
 
-                this.cmbLinkChannel.SelectedIndex = (int)this.adkMod.CfgChan;
+                this.cmbLinkChannel.SelectedIndex = this.adkMod.CfgChan;
 
                 if (this.adkMod.CfgLowDataRate)
                 {
@@ -323,9 +323,9 @@ namespace Telvazo.Adk.Forms
 
                 }
 
-                dropPkts = (int)(this.totalPackets - berRxStat.packCount);
+                dropPkts = this.totalPackets - berRxStat.packCount;
                 totBitErrs = (int)berRxStat.bitErrCount;
-                bitErrs = (dropPkts * (int)this.totalBitPPkt) + totBitErrs;
+                bitErrs = (dropPkts * this.totalBitPPkt) + totBitErrs;
                 linkErrPct = (float)bitErrs / (float)this.totalBits * 100;
                 rawBerPct = (float)totBitErrs / (((float)this.totalPackets - dropPkts) * this.totalBitPPkt ) * 100;
 
@@ -390,9 +390,9 @@ namespace Telvazo.Adk.Forms
                 }
 
 
-                dropPkts = (int)(this.totalPackets - berRxStat.packCount);
+                dropPkts = this.totalPackets - berRxStat.packCount;
                 totBitErrs = (int)berRxStat.bitErrCount;
-                bitErrs = (dropPkts * (int)this.totalBitPPkt) + totBitErrs;
+                bitErrs = (dropPkts * this.totalBitPPkt) + totBitErrs;
                 linkErrPct = (float)bitErrs / (float)this.totalBits * 100;
                 rawBerPct = (float)totBitErrs / (((float)this.totalPackets - dropPkts) * this.totalBitPPkt) * 100;
 
@@ -573,7 +573,7 @@ namespace Telvazo.Adk.Forms
                 else
                 {
                     // high freq range
-                    this.txtStatVcoRange.Text = this.vco_freq_range[(int)nextMezzStat.linkStat.vcoFreq];
+                    this.txtStatVcoRange.Text = this.vco_freq_range[nextMezzStat.linkStat.vcoFreq];
                 }
             }
         }

@@ -37,14 +37,14 @@ namespace Telvazo.Adk.Util
         //Validates hex keys, newline means carraige return is valid
         public static bool isInvalidHexKey(KeyEventArgs e, bool newline)
         {
-            bool myflag;
+            bool shiftHeld;
 
             if ((Control.ModifierKeys & Keys.Shift) == Keys.Shift)
-                myflag = true;
+                shiftHeld = true;
             else
-                myflag = false;
+                shiftHeld = false;
 
-            if ((e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9 && myflag == false))//0 to 9
+            if ((e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9 && shiftHeld == false))//0 to 9
                 return false;
             else if (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9)//shifted 0 to 9
                 return true;
@@ -114,18 +114,14 @@ namespace Telvazo.Adk.Util
 
         public static string ByteArrayToStrAscii(byte[] dBytes)
         {
-            string str;
             System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
-            str = encoding.GetString(dBytes);
-            return str;
+            return encoding.GetString(dBytes);
         }
 
         public static string ByteArrayToStrAscii(byte[] dBytes, int index, int count)
         {
-            string str;
             System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
-            str = encoding.GetString(dBytes, index, count);
-            return str;
+            return encoding.GetString(dBytes, index, count);
         }
 
         public static string ByteArrayToStr(byte[] dBytes, int len)
