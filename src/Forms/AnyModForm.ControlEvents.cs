@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Telvazo.Adk.Api;
 using Telvazo.Adk.Util;
 
 namespace Telvazo.Adk.Forms
@@ -43,8 +44,8 @@ namespace Telvazo.Adk.Forms
                 udTxCnt.Value = 65535;
             else if (udTxCnt.Value < 0)
                 udTxCnt.Value = 0;
-            surfRegisters[72] = (byte)(((int)udTxCnt.Value & 0xff00) / 256);
-            surfRegisters[71] = (byte)((uint)udTxCnt.Value & 0xff);
+            surfRegisters[TX_CNT2] = (byte)(((int)udTxCnt.Value & 0xff00) / 256);
+            surfRegisters[TX_CNT1] = (byte)((uint)udTxCnt.Value & 0xff);
         }
 
 
@@ -53,9 +54,9 @@ namespace Telvazo.Adk.Forms
             if (!initialized)
                 return;
             string msg = "";
-            surfRegisters[72] = (byte)adkMod.readReg(72, false, ref msg);
-            surfRegisters[71] = (byte)adkMod.readReg(71, false, ref msg);
-            udTxCnt.Value = surfRegisters[72] * 256 + surfRegisters[71];
+            surfRegisters[TX_CNT2] = (byte)adkMod.readReg(TX_CNT2, false, ref msg);
+            surfRegisters[TX_CNT1] = (byte)adkMod.readReg(TX_CNT1, false, ref msg);
+            udTxCnt.Value = surfRegisters[TX_CNT2] * 256 + surfRegisters[TX_CNT1];
         }
 
 
@@ -65,8 +66,8 @@ namespace Telvazo.Adk.Forms
                 return;
             string msg = "";
 
-            adkMod.writeReg(72, surfRegisters[72], false, ref msg);
-            adkMod.writeReg(71, surfRegisters[71], false, ref msg);
+            adkMod.writeReg(TX_CNT2, surfRegisters[TX_CNT2], false, ref msg);
+            adkMod.writeReg(TX_CNT1, surfRegisters[TX_CNT1], false, ref msg);
         }
 
 
@@ -77,8 +78,8 @@ namespace Telvazo.Adk.Forms
                 udRxCnt.Value = 65535;
             else if (udRxCnt.Value < 0)
                 udRxCnt.Value = 0;
-            surfRegisters[74] = (byte)(((int)udRxCnt.Value & 0xff00) / 256);
-            surfRegisters[73] = (byte)((uint)udRxCnt.Value & 0xff);
+            surfRegisters[RX_CNT2] = (byte)(((int)udRxCnt.Value & 0xff00) / 256);
+            surfRegisters[RX_CNT1] = (byte)((uint)udRxCnt.Value & 0xff);
         }
 
         private void btnRxCntRd_Click(object sender, EventArgs e)
@@ -87,9 +88,9 @@ namespace Telvazo.Adk.Forms
                 return;
 
             string msg = "";
-            surfRegisters[74] = (byte)adkMod.readReg(74, false, ref msg);
-            surfRegisters[73] = (byte)adkMod.readReg(73, false, ref msg);
-            udRxCnt.Value = surfRegisters[74] * 256 + surfRegisters[73];
+            surfRegisters[RX_CNT2] = (byte)adkMod.readReg(RX_CNT2, false, ref msg);
+            surfRegisters[RX_CNT1] = (byte)adkMod.readReg(RX_CNT1, false, ref msg);
+            udRxCnt.Value = surfRegisters[RX_CNT2] * 256 + surfRegisters[RX_CNT1];
         }
 
         private void btnRxCntWr_Click(object sender, EventArgs e)
@@ -98,8 +99,8 @@ namespace Telvazo.Adk.Forms
                 return;
             string msg = "";
 
-            adkMod.writeReg(74, surfRegisters[74], false, ref msg);
-            adkMod.writeReg(73, surfRegisters[73], false, ref msg);
+            adkMod.writeReg(RX_CNT2, surfRegisters[RX_CNT2], false, ref msg);
+            adkMod.writeReg(RX_CNT1, surfRegisters[RX_CNT1], false, ref msg);
         }
 
 
@@ -111,7 +112,7 @@ namespace Telvazo.Adk.Forms
                 udPreamCnt.Value = 255;
             else if (udPreamCnt.Value < 0)
                 udPreamCnt.Value = 0;
-            surfRegisters[81] = (byte)((uint)udPreamCnt.Value & 0xff);
+            surfRegisters[PREAM_CNT] = (byte)((uint)udPreamCnt.Value & 0xff);
         }
 
         private void btnPreamCntRd_Click(object sender, EventArgs e)
@@ -120,8 +121,8 @@ namespace Telvazo.Adk.Forms
                 return;
 
             string msg = "";
-            surfRegisters[81] = (byte)adkMod.readReg(81, false, ref msg);
-            udPreamCnt.Value = surfRegisters[81];
+            surfRegisters[PREAM_CNT] = (byte)adkMod.readReg(PREAM_CNT, false, ref msg);
+            udPreamCnt.Value = surfRegisters[PREAM_CNT];
         }
 
         private void btnPreamCntWr_Click(object sender, EventArgs e)
@@ -130,7 +131,7 @@ namespace Telvazo.Adk.Forms
                 return;
             string msg = "";
 
-            adkMod.writeReg(81, surfRegisters[81], false, ref msg);
+            adkMod.writeReg(PREAM_CNT, surfRegisters[PREAM_CNT], false, ref msg);
         }
 
         private void udChMDiv_ValueChanged(object sender, EventArgs e)
@@ -141,7 +142,7 @@ namespace Telvazo.Adk.Forms
                 udChMDiv.Value = 255;
             else if (udChMDiv.Value < 0)
                 udChMDiv.Value = 0;
-            surfRegisters[95] = (byte)(udChMDiv.Value);
+            surfRegisters[SYNTH_CH_MDIV] = (byte)(udChMDiv.Value);
         }
 
 
@@ -151,8 +152,8 @@ namespace Telvazo.Adk.Forms
                 return;
 
             string msg = "";
-            surfRegisters[95] = (byte)adkMod.readReg(95, false, ref msg);
-            udChMDiv.Value = surfRegisters[95];
+            surfRegisters[SYNTH_CH_MDIV] = (byte)adkMod.readReg(SYNTH_CH_MDIV, false, ref msg);
+            udChMDiv.Value = surfRegisters[SYNTH_CH_MDIV];
         }
 
 
@@ -162,7 +163,7 @@ namespace Telvazo.Adk.Forms
                 return;
             string msg = "";
 
-            adkMod.writeReg(95, surfRegisters[95], false, ref msg);
+            adkMod.writeReg(SYNTH_CH_MDIV, surfRegisters[SYNTH_CH_MDIV], false, ref msg);
         }
 
         private void udChADiv_ValueChanged(object sender, EventArgs e)
@@ -174,7 +175,7 @@ namespace Telvazo.Adk.Forms
                 udChADiv.Value = 63;
             else if (udChADiv.Value < 5)
                 udChADiv.Value = 5;
-            surfRegisters[96] = (byte)((int)udChADiv.Value + ch_lo_ctrl + vco_low_range);
+            surfRegisters[SYNTH_CH_ADIV] = (byte)((int)udChADiv.Value + ch_lo_ctrl + vco_low_range);
         }
 
         private void btnChADivRd_Click(object sender, EventArgs e)
@@ -183,12 +184,12 @@ namespace Telvazo.Adk.Forms
                 return;
 
             string msg = "";
-            surfRegisters[96] = (byte)adkMod.readReg(96, false, ref msg);
+            surfRegisters[SYNTH_CH_ADIV] = (byte)adkMod.readReg(SYNTH_CH_ADIV, false, ref msg);
 
-            ch_lo_ctrl = (byte)(surfRegisters[96] & 0x80);
-            vco_low_range = (byte)(surfRegisters[96] & 0x40);
+            ch_lo_ctrl = (byte)(surfRegisters[SYNTH_CH_ADIV] & (byte)SURF_RF.CH_LO_CTRL);
+            vco_low_range = (byte)(surfRegisters[SYNTH_CH_ADIV] & (byte)SURF_RF.VCO_LOW_RANGE);
 
-            udChADiv.Value = surfRegisters[96] & 0x3f;
+            udChADiv.Value = surfRegisters[SYNTH_CH_ADIV] & (byte)SURF_RF.CHB_A_DIV_MASK;
         }
 
 
@@ -198,10 +199,10 @@ namespace Telvazo.Adk.Forms
                 return;
             string msg = "";
 
-            byte b = (byte)adkMod.readReg(96, false, ref msg) ;
-            ch_lo_ctrl = (byte)(b & 0x80);
-            vco_low_range = (byte)(b & 0x40);
-            adkMod.writeReg(96, (UInt32)udChADiv.Value + ch_lo_ctrl + vco_low_range, false, ref msg);
+            byte b = (byte)adkMod.readReg(SYNTH_CH_ADIV, false, ref msg) ;
+            ch_lo_ctrl = (byte)(b & (byte)SURF_RF.CH_LO_CTRL);
+            vco_low_range = (byte)(b & (byte)SURF_RF.VCO_LOW_RANGE);
+            adkMod.writeReg(SYNTH_CH_ADIV, (UInt32)udChADiv.Value + ch_lo_ctrl + vco_low_range, false, ref msg);
         }
 
         private void chbSynthInvCtl_CheckedChanged(object sender, EventArgs e)
@@ -250,7 +251,7 @@ namespace Telvazo.Adk.Forms
 
         private void setSynthCtl()
         {
-            surfRegisters[97] = (byte)(chbSynthInvCtlVal + chbTxModeEnVal + chbLoOffsetEnVal + chbPherrAccumEnVal);
+            surfRegisters[SYNTH_CTL] = (byte)(chbSynthInvCtlVal + chbTxModeEnVal + chbLoOffsetEnVal + chbPherrAccumEnVal);
         }
 
 
@@ -259,7 +260,7 @@ namespace Telvazo.Adk.Forms
             if (!initialized) return;
 
             string msg = "";
-            adkMod.writeReg(97, surfRegisters[97], false, ref msg);
+            adkMod.writeReg(SYNTH_CTL, surfRegisters[SYNTH_CTL], false, ref msg);
         }
 
 
@@ -268,14 +269,14 @@ namespace Telvazo.Adk.Forms
             if (!initialized) return;
 
             string msg = "";
-            surfRegisters[97] = (byte)adkMod.readReg(97, false, ref msg);
+            surfRegisters[SYNTH_CTL] = (byte)adkMod.readReg(SYNTH_CTL, false, ref msg);
             displaySynthCtl();
         }
 
 
         private void displaySynthCtl()
         {
-            byte b = surfRegisters[97];
+            byte b = surfRegisters[SYNTH_CTL];
             chbPherrAccumEn.Checked = Util.Util.bitVal(b, 0);
             chbLoOffsetEn.Checked = Util.Util.bitVal(b, 1);
             chbTxModeEn.Checked = Util.Util.bitVal(b, 2);
@@ -362,7 +363,7 @@ namespace Telvazo.Adk.Forms
 
         private void setAdcCtl1()
         {
-            surfRegisters[8] = (byte)((muxInSelVal + peakThreshEnVal + (chbExtAgcSel.Checked ? 0x08 : 0) + agcManGainEnVal) + cmbAgcMode.SelectedIndex);
+            surfRegisters[ADC_CTL1] = (byte)((muxInSelVal + peakThreshEnVal + (chbExtAgcSel.Checked ? 0x08 : 0) + agcManGainEnVal) + cmbAgcMode.SelectedIndex);
         }
 
 
@@ -371,7 +372,7 @@ namespace Telvazo.Adk.Forms
             if (!initialized)
                 return;
             string msg = "";
-            adkMod.writeReg(8, surfRegisters[8], false, ref msg);
+            adkMod.writeReg(ADC_CTL1, surfRegisters[ADC_CTL1], false, ref msg);
         }
 
 
@@ -381,13 +382,13 @@ namespace Telvazo.Adk.Forms
                 return;
 
             string msg = "";
-            surfRegisters[8] = (byte)adkMod.readReg(8, false, ref msg);
+            surfRegisters[ADC_CTL1] = (byte)adkMod.readReg(ADC_CTL1, false, ref msg);
             displayAdcCtl1();
         }
 
         private void displayAdcCtl1()
         {
-            byte b = surfRegisters[8];
+            byte b = surfRegisters[ADC_CTL1];
             cmbAgcMode.SelectedIndex = b & 0x03;
             chbAgcManGainEn.Checked = Util.Util.bitVal(b, 2);
             chbExtAgcSel.Checked = Util.Util.bitVal(b, 3);
@@ -712,27 +713,27 @@ namespace Telvazo.Adk.Forms
             switch (trbLnaGainInt.Value)
             {
                 case 0:
-                    surfRegisters[47] = 0;
+                    surfRegisters[LNA_GAIN] = 0;
                     txtLnaGainInt.Text = "0000";
                     break;
                 case 1:
-                    surfRegisters[47] = 1;
+                    surfRegisters[LNA_GAIN] = 1;
                     txtLnaGainInt.Text = "0001";
                     break;
                 case 2:
-                    surfRegisters[47] = 3;
+                    surfRegisters[LNA_GAIN] = 3;
                     txtLnaGainInt.Text = "0011";
                     break;
                 case 3:
-                    surfRegisters[47] = 7;
+                    surfRegisters[LNA_GAIN] = 7;
                     txtLnaGainInt.Text = "0111";
                     break;
                 case 4:
-                    surfRegisters[47] = 15;
+                    surfRegisters[LNA_GAIN] = 15;
                     txtLnaGainInt.Text = "1111";
                     break;
                 default:
-                    surfRegisters[47] = 7;
+                    surfRegisters[LNA_GAIN] = 7;
                     txtLnaGainInt.Text = "0111";
                     break;
             }
@@ -740,7 +741,7 @@ namespace Telvazo.Adk.Forms
 
         private void displayLnaGain()
         {
-            byte b = (byte)(surfRegisters[47] & 0x0f);
+            byte b = (byte)(surfRegisters[LNA_GAIN] & 0x0f);
 
             switch (b)
             {
@@ -777,7 +778,7 @@ namespace Telvazo.Adk.Forms
             if (!initialized)
                 return;
             string msg = "";
-            adkMod.writeReg(47, surfRegisters[47], false, ref msg);
+            adkMod.writeReg(LNA_GAIN, surfRegisters[LNA_GAIN], false, ref msg);
         }
 
 
@@ -787,7 +788,7 @@ namespace Telvazo.Adk.Forms
                 return;
 
             string msg = "";
-            surfRegisters[47] = (byte)adkMod.readReg(47, false, ref msg);
+            surfRegisters[LNA_GAIN] = (byte)adkMod.readReg(LNA_GAIN, false, ref msg);
             displayLnaGain();
         }
 
@@ -798,22 +799,22 @@ namespace Telvazo.Adk.Forms
             switch (cmbLnaGain.SelectedIndex)
             {
                 case 0:
-                    surfRegisters[47] = 0;
+                    surfRegisters[LNA_GAIN] = 0;
                     break;
                 case 1:
-                    surfRegisters[47] = 1;
+                    surfRegisters[LNA_GAIN] = 1;
                     break;
                 case 2:
-                    surfRegisters[47] = 3;
+                    surfRegisters[LNA_GAIN] = 3;
                     break;
                 case 3:
-                    surfRegisters[47] = 7;
+                    surfRegisters[LNA_GAIN] = 7;
                     break;
                 case 4:
-                    surfRegisters[47] = 15;
+                    surfRegisters[LNA_GAIN] = 15;
                     break;
                 default:
-                    surfRegisters[47] = 7;
+                    surfRegisters[LNA_GAIN] = 7;
                     break;
             }
         }
@@ -824,7 +825,7 @@ namespace Telvazo.Adk.Forms
                 return;
 
             string msg = "";
-            surfRegisters[47] = (byte)adkMod.readReg(47, false, ref msg);
+            surfRegisters[LNA_GAIN] = (byte)adkMod.readReg(LNA_GAIN, false, ref msg);
             displayLnaGain();
         }
 
@@ -833,7 +834,7 @@ namespace Telvazo.Adk.Forms
             if (!initialized)
                 return;
             string msg = "";
-            adkMod.writeReg(47, surfRegisters[47], false, ref msg);
+            adkMod.writeReg(LNA_GAIN, surfRegisters[LNA_GAIN], false, ref msg);
         }
 
 
@@ -845,7 +846,7 @@ namespace Telvazo.Adk.Forms
                 udAgcThreshRssi.Value = 31;
             else if (udAgcThreshRssi.Value < 0)
                 udAgcThreshRssi.Value = 0;
-            surfRegisters[52] = (byte)udAgcThreshRssi.Value;
+            surfRegisters[RX_RSSI_THRESH] = (byte)udAgcThreshRssi.Value;
         }
 
         private void btnAgcThreshRssiRd_Click(object sender, EventArgs e)
@@ -853,8 +854,8 @@ namespace Telvazo.Adk.Forms
             if (!initialized)
                 return;
             string msg = "";
-            surfRegisters[52] = (byte)adkMod.readReg(52, false, ref msg);
-            udAgcThreshRssi.Value = surfRegisters[52];
+            surfRegisters[RX_RSSI_THRESH] = (byte)adkMod.readReg(RX_RSSI_THRESH, false, ref msg);
+            udAgcThreshRssi.Value = surfRegisters[RX_RSSI_THRESH];
         }
 
         private void btnAgcThreshRssiWr_Click(object sender, EventArgs e)
@@ -862,7 +863,7 @@ namespace Telvazo.Adk.Forms
             if (!initialized)
                 return;
             string msg = "";
-            adkMod.writeReg(52, surfRegisters[52], false, ref msg);
+            adkMod.writeReg(RX_RSSI_THRESH, surfRegisters[RX_RSSI_THRESH], false, ref msg);
         }
 
 
@@ -882,8 +883,8 @@ namespace Telvazo.Adk.Forms
                 return;
 
             string msg = "";
-            surfRegisters[56] = (byte)adkMod.readReg(56, false, ref msg);
-            txtAdcPeak.Text = surfRegisters[56].ToString();
+            surfRegisters[ADC_PEAK] = (byte)adkMod.readReg(ADC_PEAK, false, ref msg);
+            txtAdcPeak.Text = surfRegisters[ADC_PEAK].ToString();
         }
 
         private void btnAdcAvgRd_Click(object sender, EventArgs e)
@@ -892,8 +893,8 @@ namespace Telvazo.Adk.Forms
                 return;
 
             string msg = "";
-            surfRegisters[57] = (byte)adkMod.readReg(57, false, ref msg);
-            txtAdcAvg.Text = surfRegisters[57].ToString();
+            surfRegisters[ADC_AVE] = (byte)adkMod.readReg(ADC_AVE, false, ref msg);
+            txtAdcAvg.Text = surfRegisters[ADC_AVE].ToString();
         }
 
         private void btnAgcResultRssiRd_Click(object sender, EventArgs e)
@@ -902,8 +903,8 @@ namespace Telvazo.Adk.Forms
                 return;
 
             string msg = "";
-            surfRegisters[55] = (byte)adkMod.readReg(55, false, ref msg);
-            txtAgcResultRssi.Text = surfRegisters[55].ToString();
+            surfRegisters[RX_RSSI_RESULT] = (byte)adkMod.readReg(RX_RSSI_RESULT, false, ref msg);
+            txtAgcResultRssi.Text = surfRegisters[RX_RSSI_RESULT].ToString();
         }
 
         private void btnAgcRssiAvgRd_Click(object sender, EventArgs e)

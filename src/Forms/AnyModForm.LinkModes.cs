@@ -121,8 +121,8 @@ namespace Telvazo.Adk.Forms
                 adkMod.writeReg(0x4e, 0xc5, false, ref msgs);
                 adkMod.writeReg(0x4f, 0xe6, false, ref msgs);
                 adkMod.writeReg(0x5e, 0x13, false, ref msgs);
-                adkMod.writeReg(0x08, 0x01, false, ref msgs);
-                adkMod.writeReg(0x09, 0x63, false, ref msgs);
+                adkMod.writeReg(ADC_CTL1, 0x01, false, ref msgs);
+                adkMod.writeReg(MAC_CTL1, 0x63, false, ref msgs);
             }
             else
             {
@@ -135,8 +135,8 @@ namespace Telvazo.Adk.Forms
                 adkMod.writeReg(0x4e, 0x4d, false, ref msgs);
                 adkMod.writeReg(0x4f, 0xb1, false, ref msgs);
                 adkMod.writeReg(0x5e, 0x00, false, ref msgs);
-                adkMod.writeReg(0x09, 0x00, false, ref msgs);
-                adkMod.writeReg(0x08, 0x00, false, ref msgs);
+                adkMod.writeReg(MAC_CTL1, 0x00, false, ref msgs);
+                adkMod.writeReg(ADC_CTL1, 0x00, false, ref msgs);
             }
         }
 
@@ -146,28 +146,28 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             int rssiThresh = 0;
 
-            adkMod.writeReg(0x0b, 0x06, false, ref msgs);
-            adkMod.writeReg(0x61, 0x03, false, ref msgs);
-            adkMod.writeReg(0x08, 0x80, false, ref msgs);
+            adkMod.writeReg(RF_EN1, (uint)RfState.RfStateRx, false, ref msgs);
+            adkMod.writeReg(SYNTH_CTL, 0x03, false, ref msgs);
+            adkMod.writeReg(ADC_CTL1, 0x80, false, ref msgs);
             adkMod.writeReg(0x2c, 0x42, false, ref msgs);
             Thread.Sleep(2);
-            rssiThresh = adkMod.readReg(0x38, false, ref msgs) + 1;
-            adkMod.writeReg(0x34, (uint)rssiThresh, false, ref msgs);
+            rssiThresh = adkMod.readReg(ADC_PEAK, false, ref msgs) + 1;
+            adkMod.writeReg(RX_RSSI_THRESH, (uint)rssiThresh, false, ref msgs);
             udAgcThreshRssi.Value = rssiThresh;
-            adkMod.writeReg(0x0b, 0x00, false, ref msgs);
-            adkMod.writeReg(0x61, 0x07, false, ref msgs);
-            adkMod.writeReg(0x08, 0x00, false, ref msgs);
+            adkMod.writeReg(RF_EN1, (uint)RfState.RfStateSleep, false, ref msgs);
+            adkMod.writeReg(SYNTH_CTL, 0x07, false, ref msgs);
+            adkMod.writeReg(ADC_CTL1, 0x00, false, ref msgs);
         }
 
         private void btnTxPacket_Click(object sender, System.EventArgs e)
         {
             if (!initialized) return;
             string msgs = "";
-            adkMod.writeReg(0x08, 0x00, false, ref msgs);
-            adkMod.writeReg(0x0a, 0x41, false, ref msgs);
-            adkMod.writeReg(0x48, 0x00, false, ref msgs);
-            adkMod.writeReg(0x47, 0xff, false, ref msgs);
-            adkMod.writeReg(0x09, 0x65, false, ref msgs);
+            adkMod.writeReg(ADC_CTL1, 0x00, false, ref msgs);
+            adkMod.writeReg(MAC_CTL2, 0x41, false, ref msgs);
+            adkMod.writeReg(TX_CNT2, 0x00, false, ref msgs);
+            adkMod.writeReg(TX_CNT1, 0xff, false, ref msgs);
+            adkMod.writeReg(MAC_CTL1, 0x65, false, ref msgs);
             Thread.Sleep(BKGND_TASK_INTERVAL);
             if (isRemoteForm) { adkForm.rmMod.setTxRx(-1, 0xaa, ref msgs); }
             else { adkForm.bsmMod.setTxRx(-1, 0xaa, ref msgs); }
@@ -177,19 +177,19 @@ namespace Telvazo.Adk.Forms
         {
             if (!initialized) return;
             string msgs = "";
-            adkMod.writeReg(0x08, 0x03, false, ref msgs);
-            adkMod.writeReg(0x0a, 0x42, false, ref msgs);
-            adkMod.writeReg(0x4a, 0x00, false, ref msgs);
-            adkMod.writeReg(0x49, 0xff, false, ref msgs);
-            adkMod.writeReg(0x09, 0x63, false, ref msgs);
+            adkMod.writeReg(ADC_CTL1, 0x03, false, ref msgs);
+            adkMod.writeReg(MAC_CTL2, 0x42, false, ref msgs);
+            adkMod.writeReg(RX_CNT2, 0x00, false, ref msgs);
+            adkMod.writeReg(RX_CNT1, 0xff, false, ref msgs);
+            adkMod.writeReg(MAC_CTL1, 0x63, false, ref msgs);
         }
 
         private void btnDisableTx_Click(object sender, System.EventArgs e)
         {
             if (!initialized) return;
             string msgs = "";
-            adkMod.writeReg(0x08, 0x00, false, ref msgs);
-            adkMod.writeReg(0x09, 0x00, false, ref msgs);
+            adkMod.writeReg(ADC_CTL1, 0x00, false, ref msgs);
+            adkMod.writeReg(MAC_CTL1, 0x00, false, ref msgs);
         }
 
         private void btnRssiTest_Click(object sender, System.EventArgs e)
@@ -212,17 +212,17 @@ namespace Telvazo.Adk.Forms
             uint signalRssiSpls = 0;
 
             //configure BSM for packet RX
-            adkMod.writeReg(0x08, 0x03, false, ref msgs);
-            adkMod.writeReg(0x0a, 0x42, false, ref msgs);
-            adkMod.writeReg(0x4a, 0x00, false, ref msgs);
-            adkMod.writeReg(0x49, 0xff, false, ref msgs);
-            adkMod.writeReg(0x09, 0x63, false, ref msgs);
+            adkMod.writeReg(ADC_CTL1, 0x03, false, ref msgs);
+            adkMod.writeReg(MAC_CTL2, 0x42, false, ref msgs);
+            adkMod.writeReg(RX_CNT2, 0x00, false, ref msgs);
+            adkMod.writeReg(RX_CNT1, 0xff, false, ref msgs);
+            adkMod.writeReg(MAC_CTL1, 0x63, false, ref msgs);
 
             sw = new StreamWriter("RssiTestResults.txt");
 
             for (uint i = 0; i < 150; i++)
             {
-                rssiResults[i] = (byte)adkMod.readReg(0x37, false, ref msgs);
+                rssiResults[i] = (byte)adkMod.readReg(RX_RSSI_RESULT, false, ref msgs);
   
                 txtRssiResults.AppendText(rssiResults[i].ToString() + " ");
                 sw.WriteLine(rssiResults[i].ToString());
@@ -303,9 +303,9 @@ namespace Telvazo.Adk.Forms
 
             sw.Close();
 
-            adkMod.writeReg(0x08, 0x00, false, ref msgs);
-            adkMod.writeReg(0x0a, 0x40, false, ref msgs);
-            adkMod.writeReg(0x09, 0x00, false, ref msgs);
+            adkMod.writeReg(ADC_CTL1, 0x00, false, ref msgs);
+            adkMod.writeReg(MAC_CTL2, 0x40, false, ref msgs);
+            adkMod.writeReg(MAC_CTL1, 0x00, false, ref msgs);
         }
 
         private void radBiDirMode_CheckedChanged(object sender, System.EventArgs e)
@@ -314,9 +314,9 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (radBiDirMode.Checked)
             {
-                byte macCtl1 = (byte)adkMod.readReg(0x09, false, ref msgs);
-                adkMod.writeReg(0x09, (uint)(macCtl1 | 0xe7), false, ref msgs);
-                adkMod.writeReg(0x08, 0x01, false, ref msgs);
+                byte macCtl1 = (byte)adkMod.readReg(MAC_CTL1, false, ref msgs);
+                adkMod.writeReg(MAC_CTL1, (uint)(macCtl1 | BIDIR_MODE), false, ref msgs);
+                adkMod.writeReg(ADC_CTL1, 0x01, false, ref msgs);
                 chbMacMultiPktEn.Checked = true;
                 grpTxRxOptions.Enabled = false;
             }
@@ -328,8 +328,8 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (radTxMode.Checked)
             {
-                byte macCtl1 = (byte)adkMod.readReg(0x09, false, ref msgs);
-                adkMod.writeReg(0x09, (uint)((macCtl1 & 0x50) | 0x25), false, ref msgs);
+                byte macCtl1 = (byte)adkMod.readReg(MAC_CTL1, false, ref msgs);
+                adkMod.writeReg(MAC_CTL1, (uint)((macCtl1 & 0x50) | TRANSMIT_MODE), false, ref msgs);
                 grpTxRxOptions.Enabled = false;
             }
         }
@@ -340,9 +340,9 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (radRxMode.Checked)
             {
-                byte macCtl1 = (byte)adkMod.readReg(0x09, false, ref msgs);
-                adkMod.writeReg(0x09, (uint)((macCtl1 & 0x50) | 0x23), false, ref msgs);
-                adkMod.writeReg(0x08, 0x01, false, ref msgs);
+                byte macCtl1 = (byte)adkMod.readReg(MAC_CTL1, false, ref msgs);
+                adkMod.writeReg(MAC_CTL1, (uint)((macCtl1 & 0x50) | RECEIVE_MODE), false, ref msgs);
+                adkMod.writeReg(ADC_CTL1, 0x01, false, ref msgs);
                 grpTxRxOptions.Enabled = false;
             }
         }
@@ -353,9 +353,9 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (radNoMode.Checked)
             {
-                byte macCtl1 = (byte)adkMod.readReg(0x09, false, ref msgs);
-                adkMod.writeReg(0x09, (uint)(macCtl1 & 0x50), false, ref msgs);
-                adkMod.writeReg(0x08, 0x00, false, ref msgs);
+                byte macCtl1 = (byte)adkMod.readReg(MAC_CTL1, false, ref msgs);
+                adkMod.writeReg(MAC_CTL1, (uint)(macCtl1 & 0x50), false, ref msgs);
+                adkMod.writeReg(ADC_CTL1, 0x00, false, ref msgs);
                 grpTxRxOptions.Enabled = true;
             }
         }
@@ -367,13 +367,13 @@ namespace Telvazo.Adk.Forms
 
             if (radPreamMode1.Checked)
             {
-                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0xbf);
-                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(MAC_CTL2, false, ref msgs) & ~PREAM_SEL_BIT);
+                adkMod.writeReg(MAC_CTL2, macCtl2, false, ref msgs);
             }
             else
             {
-                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x40);
-                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(MAC_CTL2, false, ref msgs) | PREAM_SEL_BIT);
+                adkMod.writeReg(MAC_CTL2, macCtl2, false, ref msgs);
             }
         }
 
@@ -383,13 +383,13 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (chbMacTxBitCntEn.Checked)
             {
-                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x01);
-                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(MAC_CTL2, false, ref msgs) | TX_CNT_EN_BIT);
+                adkMod.writeReg(MAC_CTL2, macCtl2, false, ref msgs);
             }
             else
             {
-                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0xfe);
-                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(MAC_CTL2, false, ref msgs) & ~TX_CNT_EN_BIT);
+                adkMod.writeReg(MAC_CTL2, macCtl2, false, ref msgs);
             }
         }
 
@@ -399,13 +399,13 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (chbMacRxBitCntEn.Checked)
             {
-                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x02);
-                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(MAC_CTL2, false, ref msgs) | RX_CNT_EN_BIT);
+                adkMod.writeReg(MAC_CTL2, macCtl2, false, ref msgs);
             }
             else
             {
-                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0xfd);
-                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(MAC_CTL2, false, ref msgs) & ~RX_CNT_EN_BIT);
+                adkMod.writeReg(MAC_CTL2, macCtl2, false, ref msgs);
             }
         }
 
@@ -415,7 +415,7 @@ namespace Telvazo.Adk.Forms
             if (udMacRxRssiThresh.Value > 31) udMacRxRssiThresh.Value = 31;
             else if (udMacRxRssiThresh.Value < 0) udMacRxRssiThresh.Value = 0;
 
-            surfRegisters[0x34] = (byte)udMacRxRssiThresh.Value;
+            surfRegisters[RX_RSSI_THRESH] = (byte)udMacRxRssiThresh.Value;
         }
 
         private void btnMacRxRssiThreshRd_Click(object sender, System.EventArgs e)
@@ -423,15 +423,15 @@ namespace Telvazo.Adk.Forms
             if (!initialized) return;
             string msgs = "";
 
-            surfRegisters[0x34] = (byte)adkMod.readReg(0x34, false, ref msgs);
-            udMacRxRssiThresh.Value = surfRegisters[0x34];
+            surfRegisters[RX_RSSI_THRESH] = (byte)adkMod.readReg(RX_RSSI_THRESH, false, ref msgs);
+            udMacRxRssiThresh.Value = surfRegisters[RX_RSSI_THRESH];
         }
 
         private void btnMacRxRssiThreshWr_Click(object sender, System.EventArgs e)
         {
             if (!initialized) return;
             string msgs = "";
-            adkMod.writeReg(0x34, surfRegisters[0x34], false, ref msgs);
+            adkMod.writeReg(RX_RSSI_THRESH, surfRegisters[RX_RSSI_THRESH], false, ref msgs);
         }
 
         private void chbMacTxFirst_CheckedChanged(object sender, System.EventArgs e)
@@ -440,13 +440,13 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (chbMacTxFirst.Checked)
             {
-                byte macCtl1 = (byte)(adkMod.readReg(0x09, false, ref msgs) | 0x10);
-                adkMod.writeReg(0x09, macCtl1, false, ref msgs);
+                byte macCtl1 = (byte)(adkMod.readReg(MAC_CTL1, false, ref msgs) | TX_FIRST_BIT);
+                adkMod.writeReg(MAC_CTL1, macCtl1, false, ref msgs);
             }
             else
             {
-                byte macCtl1 = (byte)(adkMod.readReg(0x09, false, ref msgs) & 0xef);
-                adkMod.writeReg(0x09, macCtl1, false, ref msgs);
+                byte macCtl1 = (byte)(adkMod.readReg(MAC_CTL1, false, ref msgs) & ~TX_FIRST_BIT);
+                adkMod.writeReg(MAC_CTL1, macCtl1, false, ref msgs);
             }
         }
 
@@ -456,13 +456,13 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (chbMacWhiteEn.Checked)
             {
-                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) | 0x80);
-                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(MAC_CTL2, false, ref msgs) | WHITE_EN_BIT);
+                adkMod.writeReg(MAC_CTL2, macCtl2, false, ref msgs);
             }
             else
             {
-                byte macCtl2 = (byte)(adkMod.readReg(0x0a, false, ref msgs) & 0x7f);
-                adkMod.writeReg(0x0a, macCtl2, false, ref msgs);
+                byte macCtl2 = (byte)(adkMod.readReg(MAC_CTL2, false, ref msgs) & ~WHITE_EN_BIT);
+                adkMod.writeReg(MAC_CTL2, macCtl2, false, ref msgs);
             }
         }
 
@@ -472,13 +472,13 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
             if (chbMacMultiPktEn.Checked)
             {
-                byte macCtl1 = (byte)(adkMod.readReg(0x09, false, ref msgs) | 0x40);
-                adkMod.writeReg(0x09, macCtl1, false, ref msgs);
+                byte macCtl1 = (byte)(adkMod.readReg(MAC_CTL1, false, ref msgs) | MULTI_PKT_EN_BIT);
+                adkMod.writeReg(MAC_CTL1, macCtl1, false, ref msgs);
             }
             else
             {
-                byte macCtl1 = (byte)(adkMod.readReg(0x09, false, ref msgs) & 0xbf);
-                adkMod.writeReg(0x09, macCtl1, false, ref msgs);
+                byte macCtl1 = (byte)(adkMod.readReg(MAC_CTL1, false, ref msgs) & ~MULTI_PKT_EN_BIT);
+                adkMod.writeReg(MAC_CTL1, macCtl1, false, ref msgs);
             }
         }
 
@@ -489,7 +489,7 @@ namespace Telvazo.Adk.Forms
             if (udMacPreamCnt.Value > 255) udMacPreamCnt.Value = 255;
             else if (udMacPreamCnt.Value < 0) udMacPreamCnt.Value = 0;
 
-            adkMod.writeReg(0x51, (uint)udMacPreamCnt.Value, false, ref msgs);
+            adkMod.writeReg(PREAM_CNT, (uint)udMacPreamCnt.Value, false, ref msgs);
         }
 
         private void radLowDataRate_CheckedChanged(object sender, System.EventArgs e)
@@ -545,8 +545,8 @@ namespace Telvazo.Adk.Forms
             byte msbByte = (byte)(((int)udMacRxBitCnt.Value & 0xff00) / 0x100);
             byte lsbByte = (byte)((int)udMacRxBitCnt.Value & 0x00ff);
 
-            adkMod.writeReg(0x4a, msbByte, false, ref msgs);
-            adkMod.writeReg(0x49, lsbByte, false, ref msgs);
+            adkMod.writeReg(RX_CNT2, msbByte, false, ref msgs);
+            adkMod.writeReg(RX_CNT1, lsbByte, false, ref msgs);
         }
 
         private void udMacTxBitCnt_ValueChanged(object sender, System.EventArgs e)
@@ -559,8 +559,8 @@ namespace Telvazo.Adk.Forms
             byte msbByte = (byte)(((int)udMacTxBitCnt.Value & 0xff00) / 0x100);
             byte lsbByte = (byte)((int)udMacTxBitCnt.Value & 0x00ff);
 
-            adkMod.writeReg(0x48, msbByte, false, ref msgs);
-            adkMod.writeReg(0x47, lsbByte, false, ref msgs);
+            adkMod.writeReg(TX_CNT2, msbByte, false, ref msgs);
+            adkMod.writeReg(TX_CNT1, lsbByte, false, ref msgs);
         }
         
         private void trbMacLnaGain_Scroll(object sender, System.EventArgs e)
@@ -572,27 +572,27 @@ namespace Telvazo.Adk.Forms
             {
                 case 0:
                     txtMacLnaGain.Text = "b'0000";
-                    adkMod.writeReg(0x2f, 0x00, false, ref msgs);
+                    adkMod.writeReg(LNA_GAIN, 0x00, false, ref msgs);
                     break;
                 case 1:
                     txtMacLnaGain.Text = "b'0001";
-                    adkMod.writeReg(0x2f, 0x01, false, ref msgs);
+                    adkMod.writeReg(LNA_GAIN, 0x01, false, ref msgs);
                     break;
                 case 2:
                     txtMacLnaGain.Text = "b'0011";
-                    adkMod.writeReg(0x2f, 0x03, false, ref msgs);
+                    adkMod.writeReg(LNA_GAIN, 0x03, false, ref msgs);
                     break;
                 case 3:
                     txtMacLnaGain.Text = "b'0111";
-                    adkMod.writeReg(0x2f, 0x07, false, ref msgs);
+                    adkMod.writeReg(LNA_GAIN, 0x07, false, ref msgs);
                     break;
                 case 4:
                     txtMacLnaGain.Text = "b'1111";
-                    adkMod.writeReg(0x2f, 0x0f, false, ref msgs);
+                    adkMod.writeReg(LNA_GAIN, 0x0f, false, ref msgs);
                     break;
                 default:
                     txtMacLnaGain.Text = "b'0111";
-                    adkMod.writeReg(0x2f, 0x07, false, ref msgs);
+                    adkMod.writeReg(LNA_GAIN, 0x07, false, ref msgs);
                     break;
             }
         }
@@ -604,7 +604,7 @@ namespace Telvazo.Adk.Forms
             if (udMacPaPwr.Value > 63) udMacPaPwr.Value = 63;
             else if (udMacPaPwr.Value < 0) udMacPaPwr.Value = 0;
 
-            adkMod.writeReg(0x14, (uint)(macDacScaleDown + udMacPaPwr.Value), false, ref msgs); 
+            adkMod.writeReg(RF_CTL4, (uint)(macDacScaleDown + udMacPaPwr.Value), false, ref msgs); 
         }
 
         private void chbMacDacScaleDwn_CheckedChanged(object sender, System.EventArgs e)
@@ -613,11 +613,11 @@ namespace Telvazo.Adk.Forms
             string msgs = "";
 
             if (chbMacDacScaleDwn.Checked)
-                macDacScaleDown = 0x40;
+                macDacScaleDown = DAC_SCALE_DOWN;
             else
                 macDacScaleDown = 0x00;
 
-            adkMod.writeReg(0x14, (uint)(macDacScaleDown + udMacPaPwr.Value), false, ref msgs); 
+            adkMod.writeReg(RF_CTL4, (uint)(macDacScaleDown + udMacPaPwr.Value), false, ref msgs); 
         }
 
         private void radRxRssiMode_CheckedChanged(object sender, System.EventArgs e)
@@ -633,19 +633,19 @@ namespace Telvazo.Adk.Forms
                 }
                 else
                 {
-                    adkMod.writeReg(0x34, (uint)results.ave + 4, false, ref msgs);
+                    adkMod.writeReg(RX_RSSI_THRESH, (uint)results.ave + 4, false, ref msgs);
                     udMacRxRssiThresh.Value = results.ave + 4;
                 }
 
-                int macCtl4 = adkMod.readReg(0x80, false, ref msgs);
-                adkMod.writeReg(0x80, (uint)(macCtl4 & ~0x20), false, ref msgs);
+                int macCtl4 = adkMod.readReg(MAC_CTL4, false, ref msgs);
+                adkMod.writeReg(MAC_CTL4, (uint)(macCtl4 & ~PREAM_DET_MODE), false, ref msgs);
             }
             else
             {
-                adkMod.writeReg(0x34, 0, false, ref msgs);
+                adkMod.writeReg(RX_RSSI_THRESH, 0, false, ref msgs);
 
-                int macCtl4 = adkMod.readReg(0x80, false, ref msgs);
-                adkMod.writeReg(0x80, (uint)(macCtl4 | 0x20), false, ref msgs);
+                int macCtl4 = adkMod.readReg(MAC_CTL4, false, ref msgs);
+                adkMod.writeReg(MAC_CTL4, (uint)(macCtl4 | PREAM_DET_MODE), false, ref msgs);
             }
         }
 

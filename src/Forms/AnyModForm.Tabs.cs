@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Telvazo.Adk.Api;
+using Telvazo.Adk.Devices.Any.Adk;
 using Telvazo.Adk.Util;
 
 namespace Telvazo.Adk.Forms
@@ -318,7 +319,7 @@ namespace Telvazo.Adk.Forms
                     rssiThreshold = 31;
                 else
                     rssiThreshold = (byte)(rssi.ave + 4);
-                adkMod.writeReg(52, rssiThreshold, false, ref reason);
+                adkMod.writeReg(RX_RSSI_THRESH, rssiThreshold, false, ref reason);
                 udMacRxRssiThresh.Value = rssiThreshold;
             }
             readCcaCalRegisterAndDisplay();
@@ -338,16 +339,16 @@ namespace Telvazo.Adk.Forms
                 return;
             }
 
-            int val = (byte)adkMod.readReg(37, false, ref reason);
+            int val = (byte)adkMod.readReg(Defines.REG_37, false, ref reason);
             udVcoAmpTrim.Value = val;
-            val = (byte)adkMod.readReg(114, false, ref reason);
-            int lsb = (byte)adkMod.readReg(113, false, ref reason);
+            val = (byte)adkMod.readReg(Defines.REG_114_VFT_REG_5, false, ref reason);
+            int lsb = (byte)adkMod.readReg(Defines.REG_113_VFT_REG_4, false, ref reason);
             udVftPaoff.Value = val * 256 + lsb;
-            val = (byte)adkMod.readReg(116, false, ref reason);
-            lsb = (byte)adkMod.readReg(115, false, ref reason);
+            val = (byte)adkMod.readReg(Defines.REG_116_VFT_REG_7, false, ref reason);
+            lsb = (byte)adkMod.readReg(Defines.REG_115_VFT_REG_6, false, ref reason);
             udVftPaon.Value = val * 256 + lsb;
-            val = (byte)adkMod.readReg(112, false, ref reason);
-            lsb = (byte)adkMod.readReg(111, false, ref reason);
+            val = (byte)adkMod.readReg(Defines.REG_112_VFT_REG_2, false, ref reason);
+            lsb = (byte)adkMod.readReg(Defines.REG_111_VFT_REG_1, false, ref reason);
             udVftRx.Value = val * 256 + lsb;
         }
 
@@ -364,7 +365,7 @@ namespace Telvazo.Adk.Forms
                 return;
             }
             
-            int val = (byte)adkMod.readReg(40, false, ref reason);
+            int val = (byte)adkMod.readReg(Defines.REG_40, false, ref reason);
             udLnaLoadTune.Value = val;
         }
 
@@ -381,7 +382,7 @@ namespace Telvazo.Adk.Forms
                 return;
             }
 
-            int val = (byte)adkMod.readReg(38, false, ref reason);
+            int val = (byte)adkMod.readReg(Defines.REG_38, false, ref reason);
             udAntTrim.Value = val;
         }
 
@@ -417,7 +418,7 @@ namespace Telvazo.Adk.Forms
             btnTstTxEn.Text = "TX DIS";
             btnTstTxEn.BackColor = Color.LimeGreen;
             adkMod.CfgChan = (byte)cmbTestTxCh.SelectedIndex;
-            adkMod.writeReg(11, (uint)RfState.RfStateTx, false, ref reason);
+            adkMod.writeReg(RF_EN1, (uint)RfState.RfStateTx, false, ref reason);
         }
 
         private void disabTxTest()
@@ -427,7 +428,7 @@ namespace Telvazo.Adk.Forms
             inTxTest = false;
             btnTstTxEn.Text = "TX EN";
             btnTstTxEn.BackColor = Color.Transparent;
-            adkMod.writeReg(11, (uint)RfState.RfStateSleep, false, ref reason);
+            adkMod.writeReg(RF_EN1, (uint)RfState.RfStateSleep, false, ref reason);
         }
 
         private void cmbTestTxCh_SelectedIndexChanged(object sender, EventArgs e)
@@ -461,8 +462,8 @@ namespace Telvazo.Adk.Forms
             btnTstRxEn.Text = "RX DIS";
             btnTstRxEn.BackColor = Color.LimeGreen;
             adkMod.CfgChan = (byte)cmbTestRxCh.SelectedIndex;
-            adkMod.writeReg(97, 3, false, ref reason);
-            adkMod.writeReg(11, (uint)RfState.RfStateRx, false, ref reason);
+            adkMod.writeReg(SYNTH_CTL, 3, false, ref reason);
+            adkMod.writeReg(RF_EN1, (uint)RfState.RfStateRx, false, ref reason);
         }
 
         private void disabRxTest()
@@ -472,8 +473,8 @@ namespace Telvazo.Adk.Forms
             inRxTest = false;
             btnTstRxEn.Text = "RX EN";
             btnTstRxEn.BackColor = Color.Transparent;
-            adkMod.writeReg(11, (uint)RfState.RfStateSleep, false, ref reason);
-            adkMod.writeReg(97, 7, false, ref reason);
+            adkMod.writeReg(RF_EN1, (uint)RfState.RfStateSleep, false, ref reason);
+            adkMod.writeReg(SYNTH_CTL, 7, false, ref reason);
         }
 
         private void cmbTestRxCh_SelectedIndexChanged(object sender, EventArgs e)
@@ -495,46 +496,46 @@ namespace Telvazo.Adk.Forms
 
             string reason = "";
 
-            surfRegisters[9] = (byte)adkMod.readReg(9, false, ref reason);
-            chbMacMultiPktEn.Checked = Util.Util.bitVal(surfRegisters[9], 6);
-            chbMacTxFirst.Checked = Util.Util.bitVal(surfRegisters[9], 4);
+            surfRegisters[MAC_CTL1] = (byte)adkMod.readReg(MAC_CTL1, false, ref reason);
+            chbMacMultiPktEn.Checked = Util.Util.bitVal(surfRegisters[MAC_CTL1], 6);
+            chbMacTxFirst.Checked = Util.Util.bitVal(surfRegisters[MAC_CTL1], 4);
 
-            if ((surfRegisters[9] & 6) == 6)
+            if ((surfRegisters[MAC_CTL1] & 6) == 6)
                 radBiDirMode.Checked = true;
-            else if ((surfRegisters[9] & 4) > 0)
+            else if ((surfRegisters[MAC_CTL1] & 4) > 0)
                 radTxMode.Checked = true;
-            else if ((surfRegisters[9] & 2) > 0)
+            else if ((surfRegisters[MAC_CTL1] & 2) > 0)
                 radRxMode.Checked = true;
             else
                 radNoMode.Checked = true;
 
-            surfRegisters[10] = (byte)adkMod.readReg(10, false, ref reason);
-            chbMacTxBitCntEn.Checked = Util.Util.bitVal(surfRegisters[10], 0);
-            chbMacRxBitCntEn.Checked = Util.Util.bitVal(surfRegisters[10], 1);
-            chbMacWhiteEn.Checked = Util.Util.bitVal(surfRegisters[10], 7);
-            if (Util.Util.bitVal(surfRegisters[10], 6))
+            surfRegisters[MAC_CTL2] = (byte)adkMod.readReg(MAC_CTL2, false, ref reason);
+            chbMacTxBitCntEn.Checked = Util.Util.bitVal(surfRegisters[MAC_CTL2], 0);
+            chbMacRxBitCntEn.Checked = Util.Util.bitVal(surfRegisters[MAC_CTL2], 1);
+            chbMacWhiteEn.Checked = Util.Util.bitVal(surfRegisters[MAC_CTL2], 7);
+            if (Util.Util.bitVal(surfRegisters[MAC_CTL2], 6))
                 radPreamMode2.Checked = true;
             else
                 radPreamMode1.Checked = true;                             
 
-            surfRegisters[72] = (byte)adkMod.readReg(72, false, ref reason);
-            surfRegisters[71] = (byte)adkMod.readReg(71, false, ref reason);
-            udMacTxBitCnt.Value = surfRegisters[72] * 256 + surfRegisters[71];
-            surfRegisters[74] = (byte)adkMod.readReg(74, false, ref reason);
-            surfRegisters[73] = (byte)adkMod.readReg(73, false, ref reason);
-            udMacRxBitCnt.Value = surfRegisters[74] * 256 + surfRegisters[73];
+            surfRegisters[TX_CNT2] = (byte)adkMod.readReg(TX_CNT2, false, ref reason);
+            surfRegisters[TX_CNT1] = (byte)adkMod.readReg(TX_CNT1, false, ref reason);
+            udMacTxBitCnt.Value = surfRegisters[TX_CNT2] * 256 + surfRegisters[TX_CNT1];
+            surfRegisters[RX_CNT2] = (byte)adkMod.readReg(RX_CNT2, false, ref reason);
+            surfRegisters[RX_CNT1] = (byte)adkMod.readReg(RX_CNT1, false, ref reason);
+            udMacRxBitCnt.Value = surfRegisters[RX_CNT2] * 256 + surfRegisters[RX_CNT1];
             
-            surfRegisters[81] = (byte)adkMod.readReg(81, false, ref reason);
-            udMacPreamCnt.Value = surfRegisters[81];
+            surfRegisters[PREAM_CNT] = (byte)adkMod.readReg(PREAM_CNT, false, ref reason);
+            udMacPreamCnt.Value = surfRegisters[PREAM_CNT];
 
-            surfRegisters[128] = (byte)adkMod.readReg(128, false, ref reason);
-            if (Util.Util.bitVal(surfRegisters[128], 5))
+            surfRegisters[MAC_CTL4] = (byte)adkMod.readReg(MAC_CTL4, false, ref reason);
+            if (Util.Util.bitVal(surfRegisters[MAC_CTL4], 5))
                 radRxPreamDet.Checked = true;
             else
                 radRxRssiMode.Checked = true;
 
-            surfRegisters[47] = (byte)adkMod.readReg(47, false, ref reason);
-            switch (surfRegisters[47])
+            surfRegisters[LNA_GAIN] = (byte)adkMod.readReg(LNA_GAIN, false, ref reason);
+            switch (surfRegisters[LNA_GAIN])
             {
                 case 0x0:
                     trbMacLnaGain.Value = 0;
@@ -562,11 +563,11 @@ namespace Telvazo.Adk.Forms
                     break;
             }
 
-            udMacRxRssiThresh.Value = (byte)adkMod.readReg(52, false, ref reason);
+            udMacRxRssiThresh.Value = (byte)adkMod.readReg(RX_RSSI_THRESH, false, ref reason);
 
-            surfRegisters[20] = (byte)adkMod.readReg(20, false, ref reason);
-            udMacPaPwr.Value = surfRegisters[20] & 63;
-            chbMacDacScaleDwn.Checked = Util.Util.bitVal(surfRegisters[20], 6);
+            surfRegisters[RF_CTL4] = (byte)adkMod.readReg(RF_CTL4, false, ref reason);
+            udMacPaPwr.Value = surfRegisters[RF_CTL4] & 63;
+            chbMacDacScaleDwn.Checked = Util.Util.bitVal(surfRegisters[RF_CTL4], 6);
         }
 
         #endregion
@@ -579,43 +580,43 @@ namespace Telvazo.Adk.Forms
 
             string reason = "";
 
-            surfRegisters[9] = (byte)adkMod.readReg(9, false, ref reason);
+            surfRegisters[MAC_CTL1] = (byte)adkMod.readReg(MAC_CTL1, false, ref reason);
             displayMacCtl1();
 
-            surfRegisters[10] = (byte)adkMod.readReg(10, false, ref reason);
+            surfRegisters[MAC_CTL2] = (byte)adkMod.readReg(MAC_CTL2, false, ref reason);
             displayMacCtl2();
 
-            surfRegisters[59] = (byte)adkMod.readReg(59, false, ref reason);
+            surfRegisters[Defines.REG_59_MAC_CTL3] = (byte)adkMod.readReg(Defines.REG_59_MAC_CTL3, false, ref reason);
             displayMacCtl3();
 
-            surfRegisters[72] = (byte)adkMod.readReg(72, false, ref reason);
-            surfRegisters[71] = (byte)adkMod.readReg(71, false, ref reason);
-            udTxCnt.Value = surfRegisters[72] * 256 + surfRegisters[71];
-            surfRegisters[74] = (byte)adkMod.readReg(74, false, ref reason);
-            surfRegisters[73] = (byte)adkMod.readReg(73, false, ref reason);
-            udRxCnt.Value = surfRegisters[74] * 256 + surfRegisters[73];
+            surfRegisters[TX_CNT2] = (byte)adkMod.readReg(TX_CNT2, false, ref reason);
+            surfRegisters[TX_CNT1] = (byte)adkMod.readReg(TX_CNT1, false, ref reason);
+            udTxCnt.Value = surfRegisters[TX_CNT2] * 256 + surfRegisters[TX_CNT1];
+            surfRegisters[RX_CNT2] = (byte)adkMod.readReg(RX_CNT2, false, ref reason);
+            surfRegisters[RX_CNT1] = (byte)adkMod.readReg(RX_CNT1, false, ref reason);
+            udRxCnt.Value = surfRegisters[RX_CNT2] * 256 + surfRegisters[RX_CNT1];
 
-            surfRegisters[81] = (byte)adkMod.readReg(81, false, ref reason);
-            udPreamCnt.Value = surfRegisters[81];
+            surfRegisters[PREAM_CNT] = (byte)adkMod.readReg(PREAM_CNT, false, ref reason);
+            udPreamCnt.Value = surfRegisters[PREAM_CNT];
 
-            surfRegisters[11] = (byte)adkMod.readReg(11, false, ref reason);
+            surfRegisters[RF_EN1] = (byte)adkMod.readReg(RF_EN1, false, ref reason);
             displayRfEn1();
 
-            surfRegisters[95] = (byte)adkMod.readReg(95, false, ref reason);
-            udChMDiv.Value = surfRegisters[95];
+            surfRegisters[SYNTH_CH_MDIV] = (byte)adkMod.readReg(SYNTH_CH_MDIV, false, ref reason);
+            udChMDiv.Value = surfRegisters[SYNTH_CH_MDIV];
 
-            surfRegisters[96] = (byte)adkMod.readReg(96, false, ref reason);
-            ch_lo_ctrl = (byte)(surfRegisters[96] & (byte)SURF_RF.CH_LO_CTRL);
-            vco_low_range = (byte)(surfRegisters[96] & (byte)SURF_RF.VCO_LOW_RANGE);
-            udChADiv.Value = surfRegisters[96] & (byte)SURF_RF.CHB_A_DIV_MASK;
+            surfRegisters[SYNTH_CH_ADIV] = (byte)adkMod.readReg(SYNTH_CH_ADIV, false, ref reason);
+            ch_lo_ctrl = (byte)(surfRegisters[SYNTH_CH_ADIV] & (byte)SURF_RF.CH_LO_CTRL);
+            vco_low_range = (byte)(surfRegisters[SYNTH_CH_ADIV] & (byte)SURF_RF.VCO_LOW_RANGE);
+            udChADiv.Value = surfRegisters[SYNTH_CH_ADIV] & (byte)SURF_RF.CHB_A_DIV_MASK;
 
-            surfRegisters[97] = (byte)adkMod.readReg(97, false, ref reason);
+            surfRegisters[SYNTH_CTL] = (byte)adkMod.readReg(SYNTH_CTL, false, ref reason);
             displaySynthCtl();
 
             surfRegisters[124] = (byte)adkMod.readReg(124, false, ref reason);
             displayRfCtl8();
 
-            surfRegisters[110] = (byte)adkMod.readReg(110, false, ref reason);
+            surfRegisters[Defines.REG_110_CONT_TRIM_EN] = (byte)adkMod.readReg(Defines.REG_110_CONT_TRIM_EN, false, ref reason);
             displayContTrimEn();
         }
 
@@ -629,19 +630,19 @@ namespace Telvazo.Adk.Forms
 
             string reason = "";
 
-            surfRegisters[7] = (byte)adkMod.readReg(7, false, ref reason);
+            surfRegisters[Defines.REG_7_IRQ_EN_1] = (byte)adkMod.readReg(Defines.REG_7_IRQ_EN_1, false, ref reason);
             displayIrqEn1();
 
-            surfRegisters[6] = (byte)adkMod.readReg(6, false, ref reason);
+            surfRegisters[Defines.REG_6_IRQ_EN_2] = (byte)adkMod.readReg(Defines.REG_6_IRQ_EN_2, false, ref reason);
             displayIrqEn2();
 
-            surfRegisters[105] = (byte)adkMod.readReg(105, false, ref reason);
+            surfRegisters[Defines.REG_105_IRQ_1] = (byte)adkMod.readReg(Defines.REG_105_IRQ_1, false, ref reason);
             displayIrq1();
 
-            surfRegisters[107] = (byte)adkMod.readReg(107, false, ref reason);
+            surfRegisters[Defines.REG_107_IRQ_2] = (byte)adkMod.readReg(Defines.REG_107_IRQ_2, false, ref reason);
             displayIrq2();
 
-            surfRegisters[108] = (byte)adkMod.readReg(108, false, ref reason);
+            surfRegisters[Defines.REG_108_RFSTAT] = (byte)adkMod.readReg(Defines.REG_108_RFSTAT, false, ref reason);
             displayRfStat();
 
             surfRegisters[130] = (byte)adkMod.readReg(130, false, ref reason);
@@ -666,40 +667,40 @@ namespace Telvazo.Adk.Forms
             surfRegisters[43] = (byte)adkMod.readReg(43, false, ref reason);
             txtDpCorrectDc.Text = surfRegisters[43].ToString();
 
-            int val = (byte)adkMod.readReg(38, false, ref reason);
+            int val = (byte)adkMod.readReg(Defines.REG_38, false, ref reason);
             udAntTrim.Value = val;
-            val = (byte)adkMod.readReg(40, false, ref reason);
+            val = (byte)adkMod.readReg(Defines.REG_40, false, ref reason);
             udLnaLoadTune.Value = val;
-            val = (byte)adkMod.readReg(39, false, ref reason);
+            val = (byte)adkMod.readReg(Defines.REG_39, false, ref reason);
             udPdTrim.Value = val;
-            val = (byte)adkMod.readReg(37, false, ref reason);
+            val = (byte)adkMod.readReg(Defines.REG_37, false, ref reason);
             udVcoAmpTrim.Value = val;
             
-            val = (byte)adkMod.readReg(52, false, ref reason);
+            val = (byte)adkMod.readReg(RX_RSSI_THRESH, false, ref reason);
             udMacRxRssiThresh.Value = val;
 
-            int msb = (byte)adkMod.readReg(114, false, ref reason);
-            int lsb = (byte)adkMod.readReg(113, false, ref reason);
+            int msb = (byte)adkMod.readReg(Defines.REG_114_VFT_REG_5, false, ref reason);
+            int lsb = (byte)adkMod.readReg(Defines.REG_113_VFT_REG_4, false, ref reason);
             udVftPaoff.Value = msb * 256 + lsb;
-            msb = (byte)adkMod.readReg(116, false, ref reason);
-            lsb = (byte)adkMod.readReg(115, false, ref reason);
+            msb = (byte)adkMod.readReg(Defines.REG_116_VFT_REG_7, false, ref reason);
+            lsb = (byte)adkMod.readReg(Defines.REG_115_VFT_REG_6, false, ref reason);
             udVftPaon.Value = msb * 256 + lsb;
-            msb = (byte)adkMod.readReg(112, false, ref reason);
-            lsb = (byte)adkMod.readReg(111, false, ref reason);
+            msb = (byte)adkMod.readReg(Defines.REG_112_VFT_REG_2, false, ref reason);
+            lsb = (byte)adkMod.readReg(Defines.REG_111_VFT_REG_1, false, ref reason);
             udVftRx.Value = msb * 256 + lsb;
 
-            val = (byte)adkMod.readReg(33, false, ref reason);
+            val = (byte)adkMod.readReg(Defines.REG_33_XO_TRIM, false, ref reason);
             udXoTrim.Value = val;
             
-            val = (byte)adkMod.readReg(35, false, ref reason);
+            val = (byte)adkMod.readReg(Defines.REG_35_MOD_DAC_TRIM, false, ref reason);
             udModDacTrim.Value = val;
-            val = (byte)adkMod.readReg(36, false, ref reason);
+            val = (byte)adkMod.readReg(Defines.REG_36_GAUSS_FLTR_TRIM, false, ref reason);
             udGausTrim.Value = val;
             
-            val = (byte)adkMod.readReg(41, false, ref reason);
+            val = (byte)adkMod.readReg(Defines.REG_41_LNA_TRIM_2, false, ref reason);
             displayLnaTrim2((byte)val);
 
-            val = (byte)adkMod.readReg(110, false, ref reason);
+            val = (byte)adkMod.readReg(Defines.REG_110_CONT_TRIM_EN, false, ref reason);
             displayContTrimEn();
         }
 
@@ -713,7 +714,7 @@ namespace Telvazo.Adk.Forms
 
             string reason = "";
 
-            surfRegisters[8] = (byte)adkMod.readReg(8, false, ref reason);
+            surfRegisters[ADC_CTL1] = (byte)adkMod.readReg(ADC_CTL1, false, ref reason);
             displayAdcCtl1();
 
             surfRegisters[44] = (byte)adkMod.readReg(44, false, ref reason);
@@ -725,23 +726,23 @@ namespace Telvazo.Adk.Forms
             surfRegisters[131] = (byte)adkMod.readReg(131, false, ref reason);
             displayAdcCtl5();
 
-            surfRegisters[47] = (byte)adkMod.readReg(47, false, ref reason);
+            surfRegisters[LNA_GAIN] = (byte)adkMod.readReg(LNA_GAIN, false, ref reason);
             displayLnaGain();
 
-            surfRegisters[52] = (byte)adkMod.readReg(52, false, ref reason);
-            udAgcThreshRssi.Value = surfRegisters[52];
+            surfRegisters[RX_RSSI_THRESH] = (byte)adkMod.readReg(RX_RSSI_THRESH, false, ref reason);
+            udAgcThreshRssi.Value = surfRegisters[RX_RSSI_THRESH];
 
             surfRegisters[53] = (byte)adkMod.readReg(53, false, ref reason);
             txtAdcResult.Text = surfRegisters[53].ToString();
 
-            surfRegisters[56] = (byte)adkMod.readReg(56, false, ref reason);
-            txtAdcPeak.Text = surfRegisters[56].ToString();
+            surfRegisters[ADC_PEAK] = (byte)adkMod.readReg(ADC_PEAK, false, ref reason);
+            txtAdcPeak.Text = surfRegisters[ADC_PEAK].ToString();
 
-            surfRegisters[57] = (byte)adkMod.readReg(57, false, ref reason);
-            txtAdcAvg.Text = surfRegisters[57].ToString();
+            surfRegisters[ADC_AVE] = (byte)adkMod.readReg(ADC_AVE, false, ref reason);
+            txtAdcAvg.Text = surfRegisters[ADC_AVE].ToString();
 
-            surfRegisters[55] = (byte)adkMod.readReg(55, false, ref reason);
-            txtAgcResultRssi.Text = surfRegisters[55].ToString();
+            surfRegisters[RX_RSSI_RESULT] = (byte)adkMod.readReg(RX_RSSI_RESULT, false, ref reason);
+            txtAgcResultRssi.Text = surfRegisters[RX_RSSI_RESULT].ToString();
 
             surfRegisters[132] = (byte)adkMod.readReg(132, false, ref reason);
             txtAgcRssiAvg.Text = surfRegisters[132].ToString();
@@ -757,7 +758,7 @@ namespace Telvazo.Adk.Forms
 
             string reason = "";
 
-            surfRegisters[20] = (byte)adkMod.readReg(20, false, ref reason);
+            surfRegisters[RF_CTL4] = (byte)adkMod.readReg(RF_CTL4, false, ref reason);
             displayRfCtl4();
 
             surfRegisters[93] = (byte)adkMod.readReg(93, false, ref reason);
@@ -766,10 +767,10 @@ namespace Telvazo.Adk.Forms
             surfRegisters[94] = (byte)adkMod.readReg(94, false, ref reason);
             displayMacDout1();
 
-            surfRegisters[20] = (byte)adkMod.readReg(20, false, ref reason);
+            surfRegisters[RF_CTL4] = (byte)adkMod.readReg(RF_CTL4, false, ref reason);
             displayRfCtl4();
 
-            surfRegisters[47] = (byte)adkMod.readReg(47, false, ref reason);
+            surfRegisters[LNA_GAIN] = (byte)adkMod.readReg(LNA_GAIN, false, ref reason);
             displayLnaGain();
         }
 
@@ -889,7 +890,7 @@ namespace Telvazo.Adk.Forms
                 return;
 
             string reason = "";
-            adkMod.writeReg(9, surfRegisters[9], false, ref reason);
+            adkMod.writeReg(MAC_CTL1, surfRegisters[MAC_CTL1], false, ref reason);
         }
 
         private void btnMacCtl1Rd_Click(object sender, EventArgs e)
@@ -898,18 +899,18 @@ namespace Telvazo.Adk.Forms
                 return;
 
             string reason = "";
-            surfRegisters[9] = (byte)adkMod.readReg(9, false, ref reason);
+            surfRegisters[MAC_CTL1] = (byte)adkMod.readReg(MAC_CTL1, false, ref reason);
             displayMacCtl1();
         }
 
         private void setMacCtl1()
         {
-            surfRegisters[9] = (byte)(chbRssiRetryEnVal + chbMultiPktEnVal + chbAutoTxrxEnVal + chbTxFirstVal + chbAutoOffVal + chbTransmitEnVal + chbReceiveEnVal + chbPortEnVal);
+            surfRegisters[MAC_CTL1] = (byte)(chbRssiRetryEnVal + chbMultiPktEnVal + chbAutoTxrxEnVal + chbTxFirstVal + chbAutoOffVal + chbTransmitEnVal + chbReceiveEnVal + chbPortEnVal);
         }
 
         private void displayMacCtl1()
         {
-            byte displayVar = surfRegisters[9];
+            byte displayVar = surfRegisters[MAC_CTL1];
             chbPortEn.Checked = Util.Util.bitVal(displayVar, 0);
             chbReceiveEn.Checked = Util.Util.bitVal(displayVar, 1);
             chbTransmitEn.Checked = Util.Util.bitVal(displayVar, 2);

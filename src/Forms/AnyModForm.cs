@@ -189,10 +189,10 @@ namespace Telvazo.Adk.Forms
                     this.adkForm.bsmMod.getSawFilt(ref this.sawFilt, ref err);
                     switch (sawFilt)
                     {
-                        case 8:
+                        case (int)BsmApi.SM_SAW_FILT.SM_US_SAW_FILT:
                             this.radUsSawFilt.Checked = true;
                             break;
-                        case 16:
+                        case (int)BsmApi.SM_SAW_FILT.SM_EUR_SAW_FILT:
                             this.radEurSawFilt.Checked = true;
                             break;
                         default:
@@ -356,7 +356,7 @@ namespace Telvazo.Adk.Forms
 
             if (berTxStat.timeMs == 0) berTxStat.timeMs = 1; // no zero div
             effDataRate = (this.totalBits / (float)berTxStat.timeMs) * 1000;
-            overheadPct = ((float)(186181f - effDataRate) / 186181f) * 100.0f;
+            overheadPct = ((DATA_RATE - effDataRate) / DATA_RATE) * 100.0f;
 
             this.txtEffDataRate.Text = effDataRate.ToString();
             this.txtOverheadPct.Text = overheadPct.ToString();
@@ -538,7 +538,7 @@ namespace Telvazo.Adk.Forms
 
             if (nextMezzStat.linkStatUpdated)
             {
-                int tmpA = nextMezzStat.linkStat.a & 63;
+                int tmpA = nextMezzStat.linkStat.a & (byte)SURF_RF.CHB_A_DIV_MASK;
                 int tmpM = nextMezzStat.linkStat.m;
 
 
@@ -558,10 +558,10 @@ namespace Telvazo.Adk.Forms
                 }
 
                 // set VCO range
-                if ( (nextMezzStat.linkStat.a & 64) != 0 )
+                if ( (nextMezzStat.linkStat.a & (byte)SURF_RF.VCO_LOW_RANGE) != 0 )
                 {
                     // low freq range
-                    if ((nextMezzStat.linkStat.vcoFreq & 8) != 0)
+                    if ((nextMezzStat.linkStat.vcoFreq & CommonApi.SM_HALF_BAND) != 0)
                     {
                         this.txtStatVcoRange.Text = this.vco_freq_low_range[1];
                     }
@@ -700,8 +700,8 @@ namespace Telvazo.Adk.Forms
                     }
 
                     //reg43[6] product below 762MHz
-                    cReg = (byte)this.adkMod.readReg(96u, false, ref err);
-                    this.adkMod.writeReg(96u, (uint)(cReg | 64), false, ref err);
+                    cReg = (byte)this.adkMod.readReg(SYNTH_CH_ADIV, false, ref err);
+                    this.adkMod.writeReg(SYNTH_CH_ADIV, (uint)(cReg | (byte)SURF_RF.VCO_LOW_RANGE), false, ref err);
                 }
                 else
                 {
@@ -723,7 +723,7 @@ namespace Telvazo.Adk.Forms
 
                     if ((newVCO % 2) > 0)
                     {
-                        chanTable[i].vcoFreq = (byte)(8 | (newVCO / 2));
+                        chanTable[i].vcoFreq = (byte)(CommonApi.SM_HALF_BAND | (newVCO / 2));
                     }
                     else
                     {
@@ -731,8 +731,8 @@ namespace Telvazo.Adk.Forms
                     }
 
                     // Clear External VCO Table Bit
-                    cReg = (byte)this.adkMod.readReg(96u, false, ref err);
-                    this.adkMod.writeReg(96u, (uint)(cReg & ~64), false, ref err);
+                    cReg = (byte)this.adkMod.readReg(SYNTH_CH_ADIV, false, ref err);
+                    this.adkMod.writeReg(SYNTH_CH_ADIV, (uint)(cReg & ~(byte)SURF_RF.VCO_LOW_RANGE), false, ref err);
 
                 }
             }
@@ -1055,7 +1055,7 @@ namespace Telvazo.Adk.Forms
                 val = (byte)(rssi.ave + 4);
             }
 
-            this.adkMod.writeReg(52u, val, false, ref err);
+            this.adkMod.writeReg(RX_RSSI_THRESH, val, false, ref err);
 
             this.udMacRxRssiThresh.Value = val;
         }
